@@ -18,9 +18,9 @@ namespace TeltaTix.OtxDiagManager.Client
         {
             get
             {
-                // Counts as connected only once at least one responder exists. Before the first
-                // async command, this is always false.
-                if (requester != null && responders.Count > 0)
+                // Counts as connected while the requester is; responders open only for async
+                // commands.
+                if (requester != null)
                 {
                     return requester.Connected;
                 }
@@ -102,9 +102,9 @@ namespace TeltaTix.OtxDiagManager.Client
             CommandTypesPb commandType = command.Data.CommandType;
             // Responders must exist before these commands are sent, or results pushed for them
             // would have no socket to arrive on.
-            if ((commandType == CommandTypesPb.ApplicationRunWithAsyncResult) ||
-                (commandType == CommandTypesPb.ApplicationAbortRun) ||
-                (commandType == CommandTypesPb.ApplicationRunTestModulesWithAsyncResult))
+            if ((commandType == CommandTypesPb.ExecuteDiagService) ||
+                (commandType == CommandTypesPb.StartRepeatedExecution) ||
+                (commandType == CommandTypesPb.StartBusMonitoring))
                 ConnectClientResponder();
         }
 

@@ -95,11 +95,11 @@ public sealed partial class CommandDataPb : pb::IMessage<CommandDataPb> {
   /// <summary>Field number for the "CommandType" field.</summary>
   public const int CommandTypeFieldNumber = 2;
   /// <summary>
-  /// Write and Ok act as the enum defaults throughout: they are never written, hashed or copied by
-  /// MergeFrom. A command of type Write therefore looks the same on the wire as one with no type
+  /// UserCommand and Success act as the enum defaults throughout: they are never written, hashed or
+  /// copied by MergeFrom. A command of type UserCommand therefore looks the same on the wire as one with no type
   /// set.
   /// </summary>
-  private global::TeltaTix.OtxDiagManager.Common.CommandTypesPb commandType_ = global::TeltaTix.OtxDiagManager.Common.CommandTypesPb.Write;
+  private global::TeltaTix.OtxDiagManager.Common.CommandTypesPb commandType_ = global::TeltaTix.OtxDiagManager.Common.CommandTypesPb.UserCommand;
   public global::TeltaTix.OtxDiagManager.Common.CommandTypesPb CommandType {
     get { return commandType_; }
     set {
@@ -129,7 +129,7 @@ public sealed partial class CommandDataPb : pb::IMessage<CommandDataPb> {
 
   /// <summary>Field number for the "ResultCode" field.</summary>
   public const int ResultCodeFieldNumber = 5;
-  private global::TeltaTix.OtxDiagManager.Common.ResultCodesPb resultCode_ = global::TeltaTix.OtxDiagManager.Common.ResultCodesPb.Ok;
+  private global::TeltaTix.OtxDiagManager.Common.ResultCodesPb resultCode_ = global::TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success;
   public global::TeltaTix.OtxDiagManager.Common.ResultCodesPb ResultCode {
     get { return resultCode_; }
     set {
@@ -159,10 +159,10 @@ public sealed partial class CommandDataPb : pb::IMessage<CommandDataPb> {
   public override int GetHashCode() {
     int hash = 1;
     if (CommandId != 0) hash ^= CommandId.GetHashCode();
-    if (CommandType != global::TeltaTix.OtxDiagManager.Common.CommandTypesPb.Write) hash ^= CommandType.GetHashCode();
+    if (CommandType != global::TeltaTix.OtxDiagManager.Common.CommandTypesPb.UserCommand) hash ^= CommandType.GetHashCode();
     if (CommandName.Length != 0) hash ^= CommandName.GetHashCode();
     if (parameters_ != null) hash ^= Parameters.GetHashCode();
-    if (ResultCode != global::TeltaTix.OtxDiagManager.Common.ResultCodesPb.Ok) hash ^= ResultCode.GetHashCode();
+    if (ResultCode != global::TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success) hash ^= ResultCode.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -180,7 +180,7 @@ public sealed partial class CommandDataPb : pb::IMessage<CommandDataPb> {
       output.WriteRawTag(8);
       output.WriteInt32(CommandId);
     }
-    if (CommandType != global::TeltaTix.OtxDiagManager.Common.CommandTypesPb.Write) {
+    if (CommandType != global::TeltaTix.OtxDiagManager.Common.CommandTypesPb.UserCommand) {
       output.WriteRawTag(16);
       output.WriteEnum((int) CommandType);
     }
@@ -194,7 +194,7 @@ public sealed partial class CommandDataPb : pb::IMessage<CommandDataPb> {
       output.WriteRawTag(34);
       output.WriteMessage(Parameters);
     }
-    if (ResultCode != global::TeltaTix.OtxDiagManager.Common.ResultCodesPb.Ok) {
+    if (ResultCode != global::TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success) {
       output.WriteRawTag(40);
       output.WriteEnum((int) ResultCode);
     }
@@ -208,7 +208,7 @@ public sealed partial class CommandDataPb : pb::IMessage<CommandDataPb> {
     if (CommandId != 0) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(CommandId);
     }
-    if (CommandType != global::TeltaTix.OtxDiagManager.Common.CommandTypesPb.Write) {
+    if (CommandType != global::TeltaTix.OtxDiagManager.Common.CommandTypesPb.UserCommand) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CommandType);
     }
     if (CommandName.Length != 0) {
@@ -218,7 +218,7 @@ public sealed partial class CommandDataPb : pb::IMessage<CommandDataPb> {
     if (parameters_ != null) {
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(Parameters);
     }
-    if (ResultCode != global::TeltaTix.OtxDiagManager.Common.ResultCodesPb.Ok) {
+    if (ResultCode != global::TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ResultCode);
     }
     if (_unknownFields != null) {
@@ -236,7 +236,7 @@ public sealed partial class CommandDataPb : pb::IMessage<CommandDataPb> {
     if (other.CommandId != 0) {
       CommandId = other.CommandId;
     }
-    if (other.CommandType != global::TeltaTix.OtxDiagManager.Common.CommandTypesPb.Write) {
+    if (other.CommandType != global::TeltaTix.OtxDiagManager.Common.CommandTypesPb.UserCommand) {
       CommandType = other.CommandType;
     }
     if (other.CommandName.Length != 0) {
@@ -248,7 +248,7 @@ public sealed partial class CommandDataPb : pb::IMessage<CommandDataPb> {
       }
       Parameters.MergeFrom(other.Parameters);
     }
-    if (other.ResultCode != global::TeltaTix.OtxDiagManager.Common.ResultCodesPb.Ok) {
+    if (other.ResultCode != global::TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success) {
       ResultCode = other.ResultCode;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

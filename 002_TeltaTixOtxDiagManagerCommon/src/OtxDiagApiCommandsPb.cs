@@ -25,7 +25,7 @@ public sealed class SwitchPduApiPb : pb::IMessage<SwitchPduApiPb> {
   public static pbr::MessageDescriptor Descriptor {
     // Index 0 is this message's position in the schema file; reordering the message declarations
     // there shifts every index in this file.
-    get { return global::TeltaTix.OtxDiagManager.Common.OtxDiagApiCommandsPbReflection.Descriptor.MessageTypes[0]; }
+    get { return global::TeltaTix.OtxDiagManager.Common.NoneOtxDiagApiCommandsPbReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -178,7 +178,7 @@ public sealed class ReleaseDiagServicePb : pb::IMessage<ReleaseDiagServicePb> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
     // Index 1 must match this message's position in the schema file.
-    get { return global::TeltaTix.OtxDiagManager.Common.OtxDiagApiCommandsPbReflection.Descriptor.MessageTypes[1]; }
+    get { return global::TeltaTix.OtxDiagManager.Common.NoneOtxDiagApiCommandsPbReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -322,7 +322,7 @@ public sealed class ReleaseMonitoringPb : pb::IMessage<ReleaseMonitoringPb> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
     // Index 2 must match this message's position in the schema file.
-    get { return global::TeltaTix.OtxDiagManager.Common.OtxDiagApiCommandsPbReflection.Descriptor.MessageTypes[2]; }
+    get { return global::TeltaTix.OtxDiagManager.Common.NoneOtxDiagApiCommandsPbReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -464,7 +464,7 @@ public sealed class SetPreferredInterfacePb : pb::IMessage<SetPreferredInterface
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
     // Index 3 must match this message's position in the schema file.
-    get { return global::TeltaTix.OtxDiagManager.Common.OtxDiagApiCommandsPbReflection.Descriptor.MessageTypes[3]; }
+    get { return global::TeltaTix.OtxDiagManager.Common.NoneOtxDiagApiCommandsPbReflection.Descriptor.MessageTypes[3]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -606,7 +606,7 @@ public sealed class GetIgnitionStatePb : pb::IMessage<GetIgnitionStatePb> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
     // Index 4 must match this message's position in the schema file.
-    get { return global::TeltaTix.OtxDiagManager.Common.OtxDiagApiCommandsPbReflection.Descriptor.MessageTypes[4]; }
+    get { return global::TeltaTix.OtxDiagManager.Common.NoneOtxDiagApiCommandsPbReflection.Descriptor.MessageTypes[4]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

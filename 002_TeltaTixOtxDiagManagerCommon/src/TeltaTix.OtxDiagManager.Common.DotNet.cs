@@ -53,12 +53,6 @@ namespace TeltaTix.OtxDiagManager.Common {
     [pbr::OriginalName("ComChannelCategoriesProtocol")] ComChannelCategoriesProtocol = 2,
   }
 
-  public enum DConnectionStatesPb {
-    [pbr::OriginalName("ConnectionStatesAVAILABLE")] ConnectionStatesAvailable = 0,
-    [pbr::OriginalName("ConnectionStatesCONNECTED")] ConnectionStatesConnected = 1,
-    [pbr::OriginalName("ConnectionStatesNOT_AVAILABLE")] ConnectionStatesNotAvailable = 2,
-  }
-
   public enum DDirectionsPb {
     [pbr::OriginalName("DirectionsUpload")] DirectionsUpload = 0,
     [pbr::OriginalName("DirectionsDownload")] DirectionsDownload = 1,

@@ -128,7 +128,7 @@ namespace TeltaTix.OtxDiagManager.SystemApi {
       {
         CheckLicensePb pLicense = new CheckLicensePb();
         pLicense.LicenseKey = licenseKey;
-        Command command = CreateCommand(pLicense, CommandTypesPb.CheckLicense);
+        Command command = CreateCommand(pLicense, CommandTypesPb.CheckActivationKey);
         client.Execute(command);
       }
       catch

@@ -1,0 +1,14 @@
+using System;
+
+using TeltaTix.OtxDiagManager.Client;
+using TeltaTix.OtxDiagManager.SystemApi;
+
+// Usage: dotnet run --project example -- <port>
+ushort port = args.Length > 0 ? ushort.Parse(args[0]) : (ushort)8888;
+
+Console.WriteLine($"IsAlive: {Util.IsAlive(port)}");
+
+IClient client = ClientFactory.CreateSocketClient(port);
+Util.SetClientName(client, "example");
+Console.WriteLine("Named this client 'example'.");
+client.Stop();
