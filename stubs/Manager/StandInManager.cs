@@ -105,10 +105,11 @@ namespace TeltaTix.OtxDiagManager.StandIn
             };
             handlers[CommandTypesPb.CheckActivationKey] = (s, c) =>
                 throw new ManagerException(ExceptionTypesPb.InvalidLicenseException, "The activation key is not valid.");
-            RegisterVehicle();
+            RegisterNoneOtxDiag();
         }
 
-        partial void RegisterVehicle();
+        /// <summary>Each area of commands registers its handlers in its own file.</summary>
+        partial void RegisterNoneOtxDiag();
 
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
