@@ -49,6 +49,7 @@ namespace TeltaTix.OtxDiagManager.Tests
                 foreach (var descriptor in file.MessageTypes)
                 {
                     var message = Fill(descriptor, 0);
+                    Assert.Same(descriptor, message.Descriptor);
                     var copy = descriptor.Parser.ParseFrom(message.ToByteArray());
                     Assert.Equal(message, copy);
                 }
