@@ -1,6 +1,7 @@
 using System;
 
 using TeltaTix.OtxDiagManager.Client;
+using TeltaTix.OtxDiagManager.NoneOtxDiagApi;
 using TeltaTix.OtxDiagManager.SystemApi;
 
 // Usage: dotnet run --project example -- <port>
@@ -12,3 +13,6 @@ IClient client = ClientFactory.CreateSocketClient(port);
 Util.SetClientName(client, "example");
 Console.WriteLine("Named this client 'example'.");
 client.Stop();
+
+INoneOtxDiag noneOtxDiag = NoneOtxDiagFactory.CreateSocketNoneOtxDiag(port);
+Console.WriteLine($"PDU APIs: {string.Join(", ", noneOtxDiag.GetPduApiNameList())}");

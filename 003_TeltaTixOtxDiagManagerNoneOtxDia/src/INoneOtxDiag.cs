@@ -1,4 +1,3 @@
-using TeltaTix.OtxDiagManager.Common.DotNet;
 using System.Collections.Generic;
 
 namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi

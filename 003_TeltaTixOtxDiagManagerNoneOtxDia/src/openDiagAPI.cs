@@ -73,10 +73,10 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             tracer.StartMethod(nameof(CloseVciConnection));
 
             var command = new Command();
-            command.Data.CommandType = CommandTypesPb.ClosePhysVciConnectPb;
+            command.Data.CommandType = CommandTypesPb.CloseVciConnection;
 
             var result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 // On an Exception result the server places its error data in parameter slot -1,
                 // apart from the normal return slot 1.
@@ -97,16 +97,16 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             GetIgnitionStatePb parameter = new GetIgnitionStatePb();
             parameter.ClampName = clampName;
 
-            Command command = Helper.CreateCommand(parameter, CommandTypesPb.GetIgnitionStatePb);
+            Command command = Helper.CreateCommand(parameter, CommandTypesPb.GetIgnitionState);
 
             Result result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Ok)
+            if (result.Data.ResultCode == ResultCodesPb.Success)
             {
                 tracer.EndMethod();
                 // Slot 1 holds the ignition state only when the result is Ok.
                 return result.Data.Parameters.Parameters[1].BoolValue;
             }
-            else if (result.Data.ResultCode == ResultCodesPb.Exception)
+            else if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb errorMsg = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -129,7 +129,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
 
             var result = client.Execute(command);
             var pduApis = new List<string>();
-            if (result.Data.ResultCode == ResultCodesPb.Ok)
+            if (result.Data.ResultCode == ResultCodesPb.Success)
             {
                 // Slot 1 holds a list value whose entries are each read as a string, in server
                 // order.
@@ -138,7 +138,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
                     pduApis.Add(api.StringValue);
                 }
             }
-            else if (result.Data.ResultCode == ResultCodesPb.Exception)
+            else if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb errorMsg = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 // Here the exception is thrown without EndMethod, so the trace for this method
@@ -156,10 +156,10 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             tracer.StartMethod(nameof(PrepareInterface));
 
             var command = new Command();
-            command.Data.CommandType = CommandTypesPb.PreparePduApi;
+            command.Data.CommandType = CommandTypesPb.PrepareInterface;
 
             var result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -177,7 +177,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             command.Data.CommandType = CommandTypesPb.PrepareVciAccessLayer;
 
             var result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -239,7 +239,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             Command command = Helper.CreateCommand(parameter, CommandTypesPb.SetPreferredInterface);
 
             Result result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -265,7 +265,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             }
             parameter.IsAsync = isAsync;
             parameter.LogFolder = logFolder;
-            parameter.LogLevel = logLevel;
+            parameter.LogLevel = (LogLevelsPb)logLevel;
 
             Command command = Helper.CreateCommand(parameter, CommandTypesPb.StartDiagLogging);
 
@@ -301,7 +301,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             Command command = Helper.CreateCommand(parameter, CommandTypesPb.SwitchPduApi);
 
             Result result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -316,10 +316,10 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             tracer.StartMethod(nameof(UnprepareInterface));
 
             var command = new Command();
-            command.Data.CommandType = CommandTypesPb.UnpreparePduApi;
+            command.Data.CommandType = CommandTypesPb.UnprepareInterface;
 
             var result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -337,7 +337,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             command.Data.CommandType = CommandTypesPb.UnprepareVciAccessLayer;
 
             var result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -361,7 +361,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             command.Data.CommandType = CommandTypesPb.DeselectProject;
 
             var result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -389,11 +389,11 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             Result result = client.Execute(command);
             // Stays empty for any result code other than Ok.
             string ecuMemName = string.Empty;
-            if (result.Data.ResultCode == ResultCodesPb.Ok)
+            if (result.Data.ResultCode == ResultCodesPb.Success)
             {
                 ecuMemName = result.Data.Parameters.Parameters[1].StringValue;
             }
-            else if (result.Data.ResultCode == ResultCodesPb.Exception)
+            else if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -417,7 +417,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             var result = client.Execute(command);
             // The Exception check comes first, so the Ok branch below only runs on results that
             // are not errors.
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -426,7 +426,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
 
             // The version is empty when the server returns a code other than Ok or Exception.
             string diaRuntimeSystemVersion = string.Empty;
-            if (result.Data.ResultCode == ResultCodesPb.Ok)
+            if (result.Data.ResultCode == ResultCodesPb.Success)
             {
                 diaRuntimeSystemVersion = result.Data.Parameters.Parameters[1].StringValue;
             }
@@ -449,7 +449,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             Command command = Helper.CreateCommand(parameter, CommandTypesPb.GetInterfaceFirmwareVersion);
 
             var result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -457,7 +457,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             }
 
             string interfaceFirmwareVersion = string.Empty;
-            if (result.Data.ResultCode == ResultCodesPb.Ok)
+            if (result.Data.ResultCode == ResultCodesPb.Success)
             {
                 interfaceFirmwareVersion = result.Data.Parameters.Parameters[1].StringValue;
             }
@@ -479,7 +479,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             Command command = Helper.CreateCommand(parameter, CommandTypesPb.GetInterfaceFirmwareName);
 
             var result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -487,7 +487,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             }
 
             string interfaceFirmwareName = string.Empty;
-            if (result.Data.ResultCode == ResultCodesPb.Ok)
+            if (result.Data.ResultCode == ResultCodesPb.Success)
             {
                 interfaceFirmwareName = result.Data.Parameters.Parameters[1].StringValue;
             }
@@ -509,7 +509,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             Command command = Helper.CreateCommand(parameter, CommandTypesPb.GetInterfaceHardwareName);
 
             var result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -517,7 +517,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             }
 
             string interfaceHardwareName = string.Empty;
-            if (result.Data.ResultCode == ResultCodesPb.Ok)
+            if (result.Data.ResultCode == ResultCodesPb.Success)
             {
                 interfaceHardwareName = result.Data.Parameters.Parameters[1].StringValue;
             }
@@ -532,14 +532,14 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
         /// <param name="interfaceShortName">ShortName of the ComInterface object</param>
         public uint GetInterfaceHardwareSerialNumber(string interfaceShortName)
         {
-            tracer.StartMethod(nameof(GetInterfaceHardwareName));
+            tracer.StartMethod(nameof(GetInterfaceHardwareSerialNumber));
 
-            var parameter = new GetInterfaceHardwareNamePb();
+            var parameter = new GetInterfaceHardwareSerialNumberPb();
             parameter.InterfaceShortName = (!string.IsNullOrEmpty(interfaceShortName)) ? interfaceShortName : string.Empty;
-            Command command = Helper.CreateCommand(parameter, CommandTypesPb.GetInterfaceHardwareName);
+            Command command = Helper.CreateCommand(parameter, CommandTypesPb.GetInterfaceHardwareSerialNumber);
 
             var result = client.Execute(command);
-            if (result.Data.ResultCode == ResultCodesPb.Exception)
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 tracer.EndMethod();
@@ -547,7 +547,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             }
 
             uint interfaceHardwareSerialNumber = 0;
-            if (result.Data.ResultCode == ResultCodesPb.Ok)
+            if (result.Data.ResultCode == ResultCodesPb.Success)
             {
                 // Slot 1 is read as an int and cast to uint, so a negative value wraps to a large
                 // unsigned number; for example, -1 becomes 4294967295.

@@ -223,12 +223,14 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 var value = handler(session, command);
                 if (value != null) reply.Parameters.Parameters[1] = value;
             }
-            catch (ManagerException ex)
+            catch (Exception ex)
             {
+                // A request the stand-in cannot read fails like any other command.
+                var type = (ex as ManagerException)?.Type ?? ExceptionTypesPb.UnknownException;
                 reply.ResultCode = ResultCodesPb.Failed;
                 reply.Parameters.Parameters[-1] = new ParameterValuePb
                 {
-                    ExceptionValue = new ExceptionDataPb { ErrorCode = (int)ex.Type, ExceptionType = ex.Type, Message = ex.Message }
+                    ExceptionValue = new ExceptionDataPb { ErrorCode = (int)type, ExceptionType = type, Message = ex.Message }
                 };
             }
             return reply;

@@ -1,0 +1,63 @@
+// Part of the stand-in Manager (not the real one): the small in-memory vehicle it answers from.
+using System.Collections.Generic;
+using System.Linq;
+
+using TeltaTix.OtxDiagManager.Common;
+
+namespace TeltaTix.OtxDiagManager.StandIn
+{
+    /// <summary>A vehicle communication interface with its resources and clamps.</summary>
+    internal class ComInterface
+    {
+        public string ShortName { get; set; }
+        public string FirmwareVersion { get; set; }
+        public string FirmwareName { get; set; }
+        public string HardwareName { get; set; }
+        public int HardwareSerialNumber { get; set; }
+        public List<string> Resources { get; } = new List<string>();
+        /// <summary>Ignition state by clamp name.</summary>
+        public Dictionary<string, bool> Clamps { get; } = new Dictionary<string, bool>();
+    }
+
+    /// <summary>The vehicle behind the stand-in; each area of commands adds what it reads.</summary>
+    internal class Vehicle
+    {
+        public string RuntimeVersion { get; } = "Stand-in diag runtime 1.0.0";
+
+        public List<string> PduApis { get; } = new List<string> { "PDU_API_VCI", "PDU_API_DOIP" };
+
+        public List<ComInterface> ComInterfaces { get; } = new List<ComInterface>
+        {
+            new ComInterface
+            {
+                ShortName = "VCI_1", FirmwareVersion = "4.2.1", FirmwareName = "VCI-FW-CAN", HardwareName = "VCI Compact",
+                HardwareSerialNumber = 20230117, Resources = { "CAN_HS", "CAN_FD" },
+                Clamps = { ["KL15"] = true, ["KL30"] = true, ["KL50"] = false }
+            },
+            new ComInterface
+            {
+                ShortName = "VCI_2", FirmwareVersion = "5.0.3", FirmwareName = "VCI-FW-DOIP", HardwareName = "VCI Ethernet",
+                HardwareSerialNumber = 20240342, Resources = { "DOIP", "CAN_HS" },
+                Clamps = { ["KL15"] = false, ["KL30"] = true, ["KL50"] = false }
+            }
+        };
+
+        /// <summary>The ECU memory each flash session belongs to, by session name.</summary>
+        public Dictionary<string, string> FlashSessions { get; } = new Dictionary<string, string>
+        {
+            ["FS_Engine_Application"] = "EcuMem_Engine",
+            ["FS_Gateway_Boot"] = "EcuMem_Gateway"
+        };
+
+        public ComInterface Interface(string shortName)
+        {
+            return ComInterfaces.FirstOrDefault(i => i.ShortName == shortName)
+                ?? throw new ManagerException(ExceptionTypesPb.ComInterfaceException, $"The com interface '{shortName}' is unknown.");
+        }
+    }
+
+    public partial class StandInManager
+    {
+        private readonly Vehicle vehicle = new Vehicle();
+    }
+}
