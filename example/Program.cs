@@ -2,6 +2,7 @@ using System;
 
 using TeltaTix.OtxDiagManager.Client;
 using TeltaTix.OtxDiagManager.NoneOtxDiagApi;
+using TeltaTix.OtxDiagManager.OtxDiagApi;
 using TeltaTix.OtxDiagManager.SystemApi;
 
 // Usage: dotnet run --project example -- <port>
@@ -16,3 +17,6 @@ client.Stop();
 
 INoneOtxDiag noneOtxDiag = NoneOtxDiagFactory.CreateSocketNoneOtxDiag(port);
 Console.WriteLine($"PDU APIs: {string.Join(", ", noneOtxDiag.GetPduApiNameList())}");
+
+IOtxDiag otxDiag = OtxDiagFactory.CreateSocketOtxDiag(port);
+Console.WriteLine($"OtxDiag connected: {otxDiag.Client.Connected}");

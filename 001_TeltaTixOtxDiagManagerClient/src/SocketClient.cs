@@ -116,7 +116,8 @@ namespace TeltaTix.OtxDiagManager.Client
 
         public void SetAsyncResultHandler(AsyncResultHandler handler)
         {
-            asyncResultHandler = handler;
+            // Bus monitoring and diag communication each register one; both receive every push.
+            asyncResultHandler += handler;
         }
 
         public void InvokeAsyncResultHandler(Result result)

@@ -1,5 +1,4 @@
 using Google.Protobuf;
-using ObjectType = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.ObjectType;
 using DComChannelPb = TeltaTix.OtxDiagManager.Common.DComChannelPb;
 using DDbComChannelPb = TeltaTix.OtxDiagManager.Common.DDbComChannelPb;
 using DDbDataRecordPb = TeltaTix.OtxDiagManager.Common.DDbDataRecordPb;
@@ -24,7 +23,6 @@ using DResponsePb = TeltaTix.OtxDiagManager.Common.DResponsePb;
 using DValueCollectionPb = TeltaTix.OtxDiagManager.Common.DValueCollectionPb;
 using DValuePb = TeltaTix.OtxDiagManager.Common.DValuePb;
 using DFlashSessionPb = TeltaTix.OtxDiagManager.Common.DFlashSessionPb;
-using FilterObject = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.FilterObject;
 using IOtxComChannel = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.IOtxComChannel;
 using IOtxDbComChannel = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.IOtxDbComChannel;
 using IOtxDbDataRecord = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.IOtxDbDataRecord;
@@ -65,7 +63,6 @@ using OtxDbConfigurationRecord = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes
 using OtxDiagService = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxDiagService;
 using OtxFlashJob = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxFlashJob;
 using OtxParameter = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxParameter;
-using OtxParameterContainer = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxParameterContainer;
 using OtxRequest = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxRequest;
 using OtxResponse = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxResponse;
 using OtxResult = TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxResult;
@@ -762,8 +759,8 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     pb.DescriptionID = item.DescriptionID;
                 if(item.UniqueObjectIdentifier != null)
                     pb.UniqueObjectIdentifier = item.UniqueObjectIdentifier;
-                if(item.DbComchannel != null)
-                    pb.DbComChannel = DbComChannelConverter(item.DbComchannel);
+                if(item.DbComChannel != null)
+                    pb.DbComChannel = DbComChannelConverter(item.DbComChannel);
                 pb.ObjectType = Convert.ToInt32(item.ObjectType);
             }
 

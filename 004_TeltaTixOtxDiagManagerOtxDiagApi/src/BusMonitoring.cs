@@ -42,7 +42,8 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 {
                     OtxBusMonitor otxBusMonitor = busMonitor as OtxBusMonitor;
                     // Null here means no frame has arrived for this handle since the last fetch;
-                    // the result is then an empty list.
+                    // the result is then an empty list. The frames are taken out of the map, so
+                    // each frame is returned by one fetch only.
                     List<IOtxBusFrame> storedFrames = BusMonitoringHelper.GetBusFrames(otxBusMonitor.Handle);
                     if (storedFrames != null)
                     {
@@ -50,9 +51,6 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                         // kept in the helper's map.
                         busFrames.AddRange(storedFrames);
                     }
-                    // Removing the handle after copying means each frame is returned by one fetch
-                    // only; the next fetch returns only frames pushed after this point.
-                    BusMonitoringHelper.ClearBusMonitor(otxBusMonitor.Handle);
                 }
                 return busFrames;
             }
@@ -178,7 +176,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 }
                 // Mode is always sent; the other fields are set only when given, so omitted ones
                 // keep their protobuf defaults.
-                startBusMonitoringPb.Mode = mode;
+                startBusMonitoringPb.Mode = (DBusMonitorModesPb)mode;
                 if (target != null)
                 {
                     startBusMonitoringPb.Target = target;
@@ -186,14 +184,14 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 // Built as a synchronous command; the result is checked for null or failure before
                 // any data is read.
-                Command command = Helper.CreateCommand(startBusMonitoringPb, CommandTypesPb.ApiStartbusmonitoring, false);
+                Command command = Helper.CreateCommand(startBusMonitoringPb, CommandTypesPb.StartBusMonitoring, false);
                 Result result = client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 // When the server returns no parameter 1, the caller's busMonitor is left as it
                 // was passed in.
-                if (result.Data.ResultCode == ResultCodesPb.ApiSuccess && result.Data.Parameters.Parameters.ContainsKey(1))
+                if (result.Data.ResultCode == ResultCodesPb.Success && result.Data.Parameters.Parameters.ContainsKey(1))
                 {
                     busMonitor = Pb2ApiTypeConverter.BusMonitorConverter(DBusMonitorPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -220,7 +218,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     Handle = (long) (busMonitor as OtxBusMonitor).Handle
                 }};
 
-                Command command = Helper.CreateCommand(stopBusMonitoringPb, CommandTypesPb.ApiStopbusmonitoring, false);
+                Command command = Helper.CreateCommand(stopBusMonitoringPb, CommandTypesPb.StopBusMonitoring, false);
                 Result result = client.Execute(command);
 
                 // Stopping leaves any frames already buffered for this handle in the helper's map
@@ -237,9 +235,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         {
             // Null or non-success async results are dropped without notice, and so are command
             // types other than the two handled below.
-            if (result != null && result.Data.ResultCode == ResultCodesPb.ApiSuccess)
+            if (result != null && result.Data.ResultCode == ResultCodesPb.Success)
             {
-                if (result.Data.CommandType == CommandTypesPb.AsyncMonitoringFramesReady)
+                if (result.Data.CommandType == CommandTypesPb.OnMonitoringFramesReady)
                 {
                     if (MonitoringFramesReady != null && result.Data.Parameters.Parameters.ContainsKey(1))
                     {
@@ -250,7 +248,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                         MonitoringFramesReady?.Invoke(Pb2ApiTypeConverter.BusMonitorConverter(busMonitorReadyPb.BusMonitor));
                     }
                 }
-                else if (result.Data.CommandType == CommandTypesPb.AsyncMonitoringFramesBufferHasData)
+                else if (result.Data.CommandType == CommandTypesPb.OnMonitoringFramesBufferHasData)
                 {
                     if (result.Data.Parameters.Parameters.ContainsKey(1))
                     {
@@ -301,7 +299,11 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         public static List<IOtxBusFrame> GetBusFrames(long busMonitorHandle)
         {
             List<IOtxBusFrame> busFrames = null;
-            busMonitorMap.TryGetValue(busMonitorHandle, out busFrames);
+            lock (lockObj)
+            {
+                busMonitorMap.TryGetValue(busMonitorHandle, out busFrames);
+                busMonitorMap.Remove(busMonitorHandle);
+            }
             return busFrames;
         }
 

@@ -19,7 +19,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         /// <summary>
         /// Logger
         /// </summary>
-        private static Common.Logging.TelmezoLog tracer = Common.Logging.TelmezoLogManager.GetTracer(typeof(ComInterface));
+        private static TeltaTix.Common.Logging.TelmezoLog tracer = TeltaTix.Common.Logging.TelmezoLogManager.GetTracer(typeof(ComInterface));
 
         /// <summary> Constructor </summary>
         /// <param name="client"> Grpc-client </param>
@@ -202,7 +202,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 // Only an Ok result code carries a channel; any other code that gets past the
                 // check above makes this method return null instead of throwing.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The channel arrives as a serialized DComChannelPb in the byte value of the
                     // parameter at index 1; index 0 is never read here. A response that is Ok but
@@ -259,7 +259,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 IOtxComChannel listReturn = null;
 
                 // Returns null, not an exception, when the result code is anything other than Ok.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The payload is read from parameter index 1 as a serialized DComChannelPb, in
                     // the same layout as CreateComChannelFromComInterface.
@@ -298,7 +298,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 // Only an Ok result code is read; the check above must pass first, because
                 // result.Data is dereferenced with no null test of its own.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The interface arrives as a serialized DComInterfacePb in parameter index 1;
                     // a result code other than Ok gives null.
@@ -326,7 +326,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // ConnectionStates keeps its protobuf default.
                 if (connectionState != null && connectionState.HasValue)
                 {
-                    message.ConnectionStates = connectionState.Value;
+                    message.ConnectionStates = (DConnectionStatesPb)connectionState.Value;
                 }
 
                 Command command = Helper.CreateCommand(message, CommandTypesPb.GetComInterfaceNameList, false);
@@ -336,7 +336,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 List<string> list = new List<string>();
 
                 // If the result code is not Ok, the caller gets an empty list, never null.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // Names come back as a list value in parameter index 1; each entry's string
                     // value is copied in order, and duplicates are kept.
@@ -383,7 +383,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 List<string> list = new List<string>();
 
                 // Same layout and empty-list rule as GetComInterfaceNameList.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb item in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -425,7 +425,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Dictionary<string, string> list = new Dictionary<string, string>();
 
                 // A result code other than Ok gives an empty dictionary.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // Entries come from a protobuf map value in parameter index 1. The indexer is
                     // used instead of Add, so a repeated key would overwrite rather than throw.
@@ -469,7 +469,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 List<string> list = new List<string>();
 
                 // A result code other than Ok gives an empty list.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb item in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -498,7 +498,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 // The name is read as the string value of parameter index 1.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     return result.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -537,7 +537,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 // The voltage is the double value in parameter index 1.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     return result.Data.Parameters.Parameters[1].DoubleValue;
                 }
@@ -576,7 +576,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 // A result code other than Ok gives false, which looks the same as ignition off.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     return result.Data.Parameters.Parameters[1].BoolValue;
                 }
@@ -613,7 +613,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 // A result code other than Ok gives false, the same value as an inactive link.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     return result.Data.Parameters.Parameters[1].BoolValue;
                 }
@@ -651,7 +651,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 // A result code other than Ok gives false, the same value as a disconnected
                 // interface.
-                if (result.Data.ResultCode == ResultCodesPb.Ok)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     return result.Data.Parameters.Parameters[1].BoolValue;
                 }

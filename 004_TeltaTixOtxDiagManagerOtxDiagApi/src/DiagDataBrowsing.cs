@@ -51,7 +51,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // A result that passes ThrowIfResultIsNullOrFailed but has a code other than OK
                 // falls through and returns the empty list, so callers cannot tell "no values"
                 // from "not OK".
-                if (res.Data.ResultCode == Common.ResultCodesPb.OK)
+                if (res.Data.ResultCode == Common.ResultCodesPb.Success)
                 {
                     // The reply carries its list in Parameters[1]. An OK reply whose parameter
                     // collection has fewer than two entries makes this indexer throw rather than
@@ -86,14 +86,14 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // filter to the manager. The HasValue test repeats the null test and is needed by
                 // neither.
                 if (category != null && category.HasValue)
-                    commandData.Category = (Common.OtxComChannelCategoriesPb)category.Value;
+                    commandData.Category = (Common.DComChannelCategoriesPb)category.Value;
 
                 var command = Helper.CreateCommand(commandData, Common.CommandTypesPb.GetComChannelList, false);
 
                 var res = this.client.Execute(command);
                 Helper.ThrowIfResultIsNullOrFailed(res);
 
-                if (res.Data.ResultCode == Common.ResultCodesPb.OK)
+                if (res.Data.ResultCode == Common.ResultCodesPb.Success)
                 {
                     foreach (var paramValue in res.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -131,7 +131,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 var res = this.client.Execute(command);
                 Helper.ThrowIfResultIsNullOrFailed(res);
 
-                if (res.Data.ResultCode == Common.ResultCodesPb.OK)
+                if (res.Data.ResultCode == Common.ResultCodesPb.Success)
                 {
                     foreach (var paramValue in res.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -169,7 +169,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 var res = this.client.Execute(command);
                 Helper.ThrowIfResultIsNullOrFailed(res);
 
-                if (res.Data.ResultCode == Common.ResultCodesPb.OK)
+                if (res.Data.ResultCode == Common.ResultCodesPb.Success)
                 {
                     foreach (var paramValue in res.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -207,7 +207,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 var res = this.client.Execute(command);
                 Helper.ThrowIfResultIsNullOrFailed(res);
 
-                if (res.Data.ResultCode == Common.ResultCodesPb.OK)
+                if (res.Data.ResultCode == Common.ResultCodesPb.Success)
                 {
                     foreach (var paramValue in res.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -241,7 +241,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 var res = this.client.Execute(command);
                 Helper.ThrowIfResultIsNullOrFailed(res);
 
-                if (res.Data.ResultCode == Common.ResultCodesPb.OK)
+                if (res.Data.ResultCode == Common.ResultCodesPb.Success)
                 {
                     foreach (var paramValue in res.Data.Parameters.Parameters[1].ListValue.Values)
                     {

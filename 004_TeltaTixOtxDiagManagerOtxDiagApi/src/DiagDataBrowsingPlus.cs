@@ -54,7 +54,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbComChannel ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // By protocol, the payload sits at index 1 of the reply parameters as a
                     // serialized message. A reply with fewer entries fails here with an index
@@ -98,7 +98,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbComChannel ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbComChannelConverter(DDbComChannelPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -132,7 +132,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // The list is created before the result code is checked, so a non-OK reply yields
                 // an empty list, never null.
                 List<IOtxDbDiagService> ret = new List<IOtxDbDiagService>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // Items keep the order the server sent them in. Each ByteValue is one
                     // serialized DDbDiagServicePb.
@@ -169,7 +169,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbEnvDataDesc> ret = new List<IOtxDbEnvDataDesc>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -204,7 +204,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbFaultMemory> ret = new List<IOtxDbFaultMemory>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -239,7 +239,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbSubComponent> ret = new List<IOtxDbSubComponent>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -274,7 +274,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbTable> ret = new List<IOtxDbTable>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -310,7 +310,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 // A non-OK reply gives string.Empty, so an empty protocol type cannot be told
                 // apart from "not available".
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     return result.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -345,7 +345,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -383,7 +383,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -427,7 +427,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -463,7 +463,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbRequest ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbRequestConverter(DDbRequestPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -496,7 +496,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbResponse> ret = new List<IOtxDbResponse>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -532,7 +532,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbSpecialDataGroup> ret = new List<IOtxDbSpecialDataGroup>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -568,7 +568,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -604,7 +604,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -638,7 +638,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // A non-OK reply reads as false, the same as "not executable".
                     return result.Data.Parameters.Parameters[1].BoolValue;
@@ -835,7 +835,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -872,7 +872,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbParameter> ret = new List<IOtxDbParameter>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -911,7 +911,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 var ret = new List<IOtxDbParameter>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -950,7 +950,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbDiagTroubleCode ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbDiagTroubleCodeConverter(DDbDiagTroubleCodePb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -983,7 +983,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbDiagTroubleCode> ret = new List<IOtxDbDiagTroubleCode>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -1019,7 +1019,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbParameter ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbParameterConverter(DDbParameterPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -1050,7 +1050,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The expected value comes back as text already formatted by the server. A
                     // non-OK reply gives string.Empty.
@@ -1248,7 +1248,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -1451,7 +1451,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -1533,7 +1533,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -1569,7 +1569,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -1605,7 +1605,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbParameter ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbParameterConverter(DDbParameterPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -1808,7 +1808,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbParameter> ret = new List<IOtxDbParameter>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -1867,7 +1867,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.IOtxDbSpecialDataGroup> ret = new List<IOtxDbSpecialDataGroup>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -1903,7 +1903,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbParameter> ret = new List<IOtxDbParameter>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -1939,7 +1939,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbTable ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbTableConverter(DDbTablePb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -1971,7 +1971,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // A non-OK reply returns null, which means no key parameter.
                     return Pb2ApiTypeConverter.DbParameterConverter(DDbParameterPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
@@ -2005,7 +2005,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.IOtxDbParameter> ret = new List<IOtxDbParameter>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2042,7 +2042,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 var ret = new List<IOtxTextTableElement>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2080,7 +2080,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 var ret = new List<TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.IOtxInterval>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2118,7 +2118,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 var ret = new List<TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.IOtxInterval>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2154,7 +2154,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbParameter> ret = new List<IOtxDbParameter>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2190,7 +2190,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbSpecialDataGroup> ret = new List<IOtxDbSpecialDataGroup>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2297,7 +2297,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbParameter> ret = new List<IOtxDbParameter>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2333,7 +2333,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbSpecialDataGroup> ret = new List<IOtxDbSpecialDataGroup>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2617,7 +2617,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2652,7 +2652,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbDiagTroubleCode> ret = new List<IOtxDbDiagTroubleCode>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2688,7 +2688,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbEnvDataDesc> ret = new List<IOtxDbEnvDataDesc>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2724,7 +2724,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbFaultMemory> ret = new List<IOtxDbFaultMemory>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2759,7 +2759,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 Dictionary<System.String, List<IOtxDbParameter>> ret = new Dictionary<System.String, List<IOtxDbParameter>>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The reply is a map from name to a list of serialized parameters. Each map
                     // entry becomes one list, and an entry with an empty list stays as an empty
@@ -2805,7 +2805,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<System.Collections.Generic.List<TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.IOtxDbMatchingParameter>> ret = new List<List<IOtxDbMatchingParameter>>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The reply is a list of lists. The outer and inner order are both kept, and
                     // an empty inner list is kept as an empty group.
@@ -2848,7 +2848,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 Dictionary<System.String, List<IOtxDbParameter>> ret = new Dictionary<System.String, List<IOtxDbParameter>>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // This uses the same map shape as the in-params. Each key maps to the
                     // parameters converted from its list value.
@@ -2892,7 +2892,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbParameter> ret = new List<IOtxDbParameter>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2928,7 +2928,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbParameter> ret = new List<IOtxDbParameter>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -2959,13 +2959,13 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 GetDbSubComponentDbTablesPb parameter = new GetDbSubComponentDbTablesPb();
                 parameter.DbSubComponent = Api2PbTypeConverter.DbSubComponentConverter(subComponent);
 
-                Command cmd = Helper.CreateCommand(parameter, CommandTypesPb.GetDbSubComponentDbTableParameters);
+                Command cmd = Helper.CreateCommand(parameter, CommandTypesPb.GetDbSubComponentDbTables);
 
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 var ret = new List<IOtxDbTable>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -3023,7 +3023,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 Dictionary<System.String, IOtxDbParameter> ret = new Dictionary<System.String, IOtxDbParameter>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // Each map value is a single serialized parameter, not a list, so there is one
                     // row parameter per key.
@@ -3070,7 +3070,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbDiagService ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbDiagServiceConverter(DDbDiagServicePb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -3103,7 +3103,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbDiagService> ret = new List<IOtxDbDiagService>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -3139,7 +3139,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -3174,7 +3174,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // A non-OK reply gives string.Empty, the same value as an empty key.
                     return result.Data.Parameters.Parameters[1].StringValue;
@@ -3231,7 +3231,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 List<IOtxDbSpecialDataGroup> ret = new List<IOtxDbSpecialDataGroup>();
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb en in result.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -3267,7 +3267,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbDiagService ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbDiagServiceConverter(DDbDiagServicePb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -3448,7 +3448,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbParameter ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbParameterConverter(DDbParameterPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -3490,7 +3490,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // IntValue is returned as the Int64 result without narrowing.
                     return result.Data.Parameters.Parameters[1].IntValue;
@@ -3535,7 +3535,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     return result.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -3577,7 +3577,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     return result.Data.Parameters.Parameters[1].IntValue;
                 }
@@ -3610,7 +3610,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbRequest ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbRequestConverter(DDbRequestPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -3642,7 +3642,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
                 IOtxDbResponse ret = null;
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ret = Pb2ApiTypeConverter.DbResponseConverter(DDbResponsePb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -3772,7 +3772,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.OkPb)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // A non-OK reply reads as false.
                     return result.Data.Parameters.Parameters[1].BoolValue;

@@ -43,7 +43,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // it throws.
                 if (dbComChannel == null)
                 {
-                    throw new DiagRuntimeException(0, "dbComChannel is null"); ;
+                    throw new DiagRuntimeException(0, "dbComChannel is null", OtxExceptionType.UnknownException); ;
                 }
 
                 GetDbComChannelDbConfigurationDatasPb getDbComChannelDbConfigurationDatasPb = new GetDbComChannelDbConfigurationDatasPb();
@@ -62,12 +62,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // A missing return-value entry is treated as "no items", not as an error.
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
                         // Each list element carries one serialized DDbConfigurationDataPb in its
                         // byte value. Elements are unpacked in the order the server sends them,
                         // and that order is kept in the result.
-                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ListValue.Values)
+                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[1].ListValue.Values)
                         {
                             // ParseFrom throws on bytes that are not a valid message. That
                             // exception leaves the method after the finally, so no partial list is
@@ -98,7 +98,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             {
                 if (dbConfigurationData == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationData is null"); ;
+                    throw new DiagRuntimeException(0, "dbConfigurationData is null", OtxExceptionType.UnknownException); ;
                 }
 
                 GetDbConfigurationDataDbConfigurationRecordsPb getDbConfigurationDataDbConfigurationRecordsPb = new GetDbConfigurationDataDbConfigurationRecordsPb();
@@ -112,9 +112,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
-                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ListValue.Values)
+                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[1].ListValue.Values)
                         {
                             DDbConfigurationRecordPb dbConfigurationRecordPb = DDbConfigurationRecordPb.Parser.ParseFrom(val.ByteValue);
                             ret.Add(Pb2ApiTypeConverter.DbConfigurationRecordConverter(dbConfigurationRecordPb));
@@ -143,7 +143,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // empty.
                 if (dbConfigurationRecord == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null"); ;
+                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null", OtxExceptionType.UnknownException); ;
                 }
 
                 GetDbConfigurationRecordDbDataRecordByDataIdPb getDbConfigurationRecordDbDataRecordByDataIdPb = new GetDbConfigurationRecordDbDataRecordByDataIdPb();
@@ -152,7 +152,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 getDbConfigurationRecordDbDataRecordByDataIdPb.DataID = dataID;
                 getDbConfigurationRecordDbDataRecordByDataIdPb.DbConfigurationRecord = Api2PbTypeConverter.DbConfigurationRecordConverter(dbConfigurationRecord);
 
-                Command cmd = Helper.CreateCommand(getDbConfigurationRecordDbDataRecordByDataIdPb, CommandTypesPb.GetDbConfigurationRecordDbDataRecordByDataid);
+                Command cmd = Helper.CreateCommand(getDbConfigurationRecordDbDataRecordByDataIdPb, CommandTypesPb.GetDbConfigurationRecordDbDataRecordByDataId);
 
                 Result res = client.Execute(cmd);
 
@@ -160,11 +160,11 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
                         // A single record comes back as raw bytes in the return-value parameter
                         // itself, not as a list. Reading ListValue here would find nothing.
-                        DDbDataRecordPb dbDataRecord = DDbDataRecordPb.Parser.ParseFrom(res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ByteValue);
+                        DDbDataRecordPb dbDataRecord = DDbDataRecordPb.Parser.ParseFrom(res.Data.Parameters.Parameters[1].ByteValue);
                         ret = Pb2ApiTypeConverter.DbDataRecordConverter(dbDataRecord);
                     }
 
@@ -189,7 +189,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             {
                 if (dbConfigurationRecord == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null"); ;
+                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null", OtxExceptionType.UnknownException); ;
                 }
 
                 GetDbConfigurationRecordDbDataRecordByKeyPb getDbConfigurationRecordDbDataRecordByKeyPb = new GetDbConfigurationRecordDbDataRecordByKeyPb();
@@ -206,9 +206,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
-                        DDbDataRecordPb dbDataRecord = DDbDataRecordPb.Parser.ParseFrom(res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ByteValue);
+                        DDbDataRecordPb dbDataRecord = DDbDataRecordPb.Parser.ParseFrom(res.Data.Parameters.Parameters[1].ByteValue);
                         ret = Pb2ApiTypeConverter.DbDataRecordConverter(dbDataRecord);
                     }
                 }
@@ -233,7 +233,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             {
                 if (dbConfigurationRecord == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null"); ;
+                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null", OtxExceptionType.UnknownException); ;
                 }
 
                 GetDbConfigurationRecordDbDataRecordByNamePb getDbConfigurationRecordDbDataRecordByKeyPb = new GetDbConfigurationRecordDbDataRecordByNamePb();
@@ -248,9 +248,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
-                        DDbDataRecordPb dbDataRecord = DDbDataRecordPb.Parser.ParseFrom(res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ByteValue);
+                        DDbDataRecordPb dbDataRecord = DDbDataRecordPb.Parser.ParseFrom(res.Data.Parameters.Parameters[1].ByteValue);
                         ret = Pb2ApiTypeConverter.DbDataRecordConverter(dbDataRecord);
                     }
 
@@ -274,13 +274,13 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             {
                 if (dbConfigurationRecord == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null"); ;
+                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null", OtxExceptionType.UnknownException); ;
                 }
 
                 GetDbConfigurationRecordDbDataRecordDataIDsPb getDbConfigurationRecordDbDataRecordDataIDsPb = new GetDbConfigurationRecordDbDataRecordDataIDsPb();
                 getDbConfigurationRecordDbDataRecordDataIDsPb.DbConfigurationRecord = Api2PbTypeConverter.DbConfigurationRecordConverter(dbConfigurationRecord);
 
-                Command cmd = Helper.CreateCommand(getDbConfigurationRecordDbDataRecordDataIDsPb, CommandTypesPb.GetDbConfigurationRecordDbDataRecordDataids);
+                Command cmd = Helper.CreateCommand(getDbConfigurationRecordDbDataRecordDataIDsPb, CommandTypesPb.GetDbConfigurationRecordDbDataRecordDataIds);
 
                 Result res = client.Execute(cmd);
 
@@ -288,9 +288,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
-                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ListValue.Values)
+                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[1].ListValue.Values)
                         {
                             // Duplicates and empty strings from the server are added as they are.
                             // Nothing is filtered or sorted.
@@ -318,7 +318,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             {
                 if (dbConfigurationRecord == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null"); ;
+                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null", OtxExceptionType.UnknownException); ;
                 }
 
                 GetDbConfigurationRecordDbDataRecordKeysPb getDbConfigurationRecordDbDataRecordKeysPb = new GetDbConfigurationRecordDbDataRecordKeysPb();
@@ -332,9 +332,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
-                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ListValue.Values)
+                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[1].ListValue.Values)
                         {
                             ret.Add(val.StringValue);
                         }
@@ -360,7 +360,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             {
                 if (dbConfigurationRecord == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null"); ;
+                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null", OtxExceptionType.UnknownException); ;
                 }
 
                 GetDbConfigurationRecordDbDataRecordNamesPb getDbConfigurationRecordDbDataRecordNamesPb = new GetDbConfigurationRecordDbDataRecordNamesPb();
@@ -374,9 +374,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
-                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ListValue.Values)
+                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[1].ListValue.Values)
                         {
                             ret.Add(val.StringValue);
                         }
@@ -403,7 +403,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             {
                 if (dbConfigurationRecord == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null"); ;
+                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null", OtxExceptionType.UnknownException); ;
                 }
 
                 GetDbConfigurationRecordDbOptionItemsPb getDbConfigurationRecordDbOptionItemsPb = new GetDbConfigurationRecordDbOptionItemsPb();
@@ -417,9 +417,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
-                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ListValue.Values)
+                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[1].ListValue.Values)
                         {
                             DDbOptionItemPb dbOptionItemPb = DDbOptionItemPb.Parser.ParseFrom(val.ByteValue);
                             ret.Add(Pb2ApiTypeConverter.DbOptionItemConverter(dbOptionItemPb));
@@ -450,7 +450,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             // reached for the trace started above.
             if (dbItemValue == null)
             {
-                throw new DiagRuntimeException(0, "dbItemValue is null"); ;
+                throw new DiagRuntimeException(0, "dbItemValue is null", OtxExceptionType.UnknownException); ;
             }
             if (dbItemValue is OtxDbItemValue)
             {
@@ -471,7 +471,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             string ret = "";
             if (dbItemValue == null)
             {
-                throw new DiagRuntimeException(0, "dbItemValue is null"); ;
+                throw new DiagRuntimeException(0, "dbItemValue is null", OtxExceptionType.UnknownException); ;
             }
             if (dbItemValue is OtxDbItemValue)
             {
@@ -491,7 +491,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             string ret = "";
             if (dbItemValue == null)
             {
-                throw new DiagRuntimeException(0, "dbItemValue is null"); ;
+                throw new DiagRuntimeException(0, "dbItemValue is null", OtxExceptionType.UnknownException); ;
             }
             if (dbItemValue is OtxDbItemValue)
             {
@@ -512,7 +512,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             string ret = "";
             if (dbItemValue == null)
             {
-                throw new DiagRuntimeException(0, "dbItemValue is null"); ;
+                throw new DiagRuntimeException(0, "dbItemValue is null", OtxExceptionType.UnknownException); ;
             }
             if (dbItemValue is OtxDbItemValue)
             {
@@ -532,7 +532,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             string ret = "";
             if (dbItemValue == null)
             {
-                throw new DiagRuntimeException(0, "dbItemValue is null"); ;
+                throw new DiagRuntimeException(0, "dbItemValue is null", OtxExceptionType.UnknownException); ;
             }
             if (dbItemValue is OtxDbItemValue)
             {
@@ -554,7 +554,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             long ret = 0;
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -575,7 +575,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             long ret = 0;
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -595,7 +595,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             long ret = 0;
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -616,7 +616,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             OtxMcdDataTypes ret = default(OtxMcdDataTypes);
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -639,7 +639,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             List<IOtxDbItemValue> ret = new List<IOtxDbItemValue>();
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -659,7 +659,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             long ret = 0;
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -679,7 +679,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             IOtxInterval ret = null;
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -699,7 +699,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             string ret = "";
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -719,7 +719,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             string ret = "";
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -740,7 +740,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             string ret = "";
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -762,7 +762,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             List<IOtxTextTableElement> ret = null;
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -782,7 +782,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             string ret = "";
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -802,7 +802,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             string ret = "";
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {
@@ -826,15 +826,15 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             {
                 if (comChannel == null)
                 {
-                    throw new DiagRuntimeException(0, "comChannel is null");
+                    throw new DiagRuntimeException(0, "comChannel is null", OtxExceptionType.UnknownException);
                 }
                 if (dbConfigurationData == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationData is null");
+                    throw new DiagRuntimeException(0, "dbConfigurationData is null", OtxExceptionType.UnknownException);
                 }
                 if (dbConfigurationRecord == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null");
+                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null", OtxExceptionType.UnknownException);
                 }
 
 
@@ -853,9 +853,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
-                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ListValue.Values)
+                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[1].ListValue.Values)
                         {
                             // Each list element is one serialized DDiagServicePb. Services are
                             // returned in server order, and the list is empty if there is no
@@ -887,19 +887,19 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             {
                 if (comChannel == null)
                 {
-                    throw new DiagRuntimeException(0, "comChannel is null");
+                    throw new DiagRuntimeException(0, "comChannel is null", OtxExceptionType.UnknownException);
                 }
                 if (dbConfigurationData == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationData is null");
+                    throw new DiagRuntimeException(0, "dbConfigurationData is null", OtxExceptionType.UnknownException);
                 }
                 if (dbConfigurationRecord == null)
                 {
-                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null");
+                    throw new DiagRuntimeException(0, "dbConfigurationRecord is null", OtxExceptionType.UnknownException);
                 }
                 if (dbDataRecord == null)
                 {
-                    throw new DiagRuntimeException(0, "dbDataRecord is null");
+                    throw new DiagRuntimeException(0, "dbDataRecord is null", OtxExceptionType.UnknownException);
                 }
 
 
@@ -911,7 +911,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // out would send the same content as GetReadConfigurationServices.
                 getWriteConfigurationServicesPb.DbDataRecord = Api2PbTypeConverter.DbDataRecordConverter(dbDataRecord);
 
-                Command cmd = Helper.CreateCommand(getWriteConfigurationServicesPb, CommandTypesPb.GetReadConfigurationServices);
+                Command cmd = Helper.CreateCommand(getWriteConfigurationServicesPb, CommandTypesPb.GetWriteConfigurationServices);
 
                 Result res = client.Execute(cmd);
 
@@ -919,9 +919,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (res.Data.ResultCode == ResultCodesPb.Success)
                 {
-                    if (res.Data.Parameters.Parameters.ContainsKey((int)OtxParameterIndices.RET_VALUE))
+                    if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
-                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[(int)OtxParameterIndices.RET_VALUE].ListValue.Values)
+                        foreach (ParameterValuePb val in res.Data.Parameters.Parameters[1].ListValue.Values)
                         {
                             DDiagServicePb ddiagServicePb = DDiagServicePb.Parser.ParseFrom(val.ByteValue);
                             ret.Add(Pb2ApiTypeConverter.DiagServiceConverter(ddiagServicePb));
@@ -950,7 +950,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             bool ret = false;
             if (dbOptionItem == null)
             {
-                throw new DiagRuntimeException(0, "dbOptionItem is null"); ;
+                throw new DiagRuntimeException(0, "dbOptionItem is null", OtxExceptionType.UnknownException); ;
             }
             if (dbOptionItem is OtxDbOptionItem)
             {

@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.Remoting.Metadata.W3cXsd2001;
 
 namespace TeltaTix.OtxDiagManager.OtxDiagApi
 {
@@ -63,19 +62,19 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 parameters.FlashSession = Api2PbTypeConverter.FlashSessionConverter(session);
                 parameters.Block = block;
-                parameters.Audience = audience;
+                parameters.Audience = (DAudiencesPb)audience;
                
 
                 // The command type constant is spelled as it stands in the generated enum and must
                 // be kept that way.
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockIsValidFormAudience);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.BlockIsValidForAudience);
                 Result commandResult = this.client.Execute(command);
 
                 // Null or failed results throw here. Only the Ok check below decides whether the
                 // default value is replaced.
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The answer is expected in the second parameter slot, the same layout every
                     // query in this class relies on.
@@ -120,12 +119,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 parameters.FlashSession = Api2PbTypeConverter.FlashSessionConverter(session);                
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashCreateFlashJob);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.CreateFlashJob);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The job comes back as a serialized DFlashJobPb in the byte value. It is
                     // parsed here and converted to the API type, so a non-Ok result yields null.
@@ -168,12 +167,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 }
              
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashCreateFlashJobByName);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.CreateFlashJobByName);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     DFlashJobPb flashjobPb = DFlashJobPb.Parser.ParseFrom(commandResult.Data.Parameters.Parameters[1].ByteValue);
 
@@ -219,12 +218,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashCreateFlashJobBySemantic);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.CreateFlashJobBySemantic);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     DFlashJobPb flashjobPb = DFlashJobPb.Parser.ParseFrom(commandResult.Data.Parameters.Parameters[1].ByteValue);
 
@@ -267,12 +266,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 }
                 parameters.Security = security;
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetChecksum);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetChecksum);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -309,12 +308,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Segment = segment;
                 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashSegmentGetCompressedSize);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetCompressedSize);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].IntValue;
                 }
@@ -346,12 +345,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Block = block;
 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetCompressionType);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetCompressionEncryption);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -394,12 +393,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 } 
 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashSegmentGetDownloadData);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetDownloadData);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     data = commandResult.Data.Parameters.Parameters[1].ByteValue.ToByteArray();
                 }
@@ -455,12 +454,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.SessionId = sessionID;
 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashGetFlashSession);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetFlashSession);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = Pb2ApiTypeConverter.FlashSessionComverter(DFlashSessionPb.Parser.ParseFrom(commandResult.Data.Parameters.Parameters[1].ByteValue));
                 }
@@ -491,17 +490,17 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 GetListOfValidFlashSessionsPb parameters = new GetListOfValidFlashSessionsPb();
 
-                parameters.Direction = direction;
+                parameters.Direction = (DDirectionsPb)direction;
                 parameters.ComChannel = Api2PbTypeConverter.ComChannelConverter(comChannel);
-                parameters.Audience = audience;
+                parameters.Audience = (DAudiencesPb)audience;
 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashGetListOfValidFlashSessions);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetListOfValidFlashSessions);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     ListParameterValuePb list = commandResult.Data.Parameters.Parameters[1].ListValue;
                     // Each list entry is read as a string value, in the order the server returned
@@ -539,12 +538,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Block = block;
 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetLogicalBlockId);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetLogicalBlockId);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -575,12 +574,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.FlashSession = Api2PbTypeConverter.FlashSessionConverter(session);
                 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashGetNumberOfBlocks);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetNumberOfBlocks);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].IntValue;
                 }
@@ -612,12 +611,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Block = block;
                 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetNumberOfOwnIdents);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetNumberOfOwnIdents);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].IntValue;
                 }
@@ -652,12 +651,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     parameters.Block.Block.Add(block.Value);   
                 } 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetNumberOfSecurities);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetNumberOfSecurities);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].IntValue;
                 }
@@ -689,12 +688,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Block = block;
                 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetNumberOfSegments);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetNumberOfSegments);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].IntValue;
                 }
@@ -727,12 +726,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Number = number;
                 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetOwnIdentAsString);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetOwnIdent);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -765,12 +764,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Number = number;
                 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetOwnIdentFromEcuAsString);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetOwnIdentFromEcu);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -807,12 +806,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Security = security;
                 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetSecurityMethod);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetSecurityMethod);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -906,12 +905,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Security = security;
                 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetSignature);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetSignature);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -947,12 +946,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Segment = segment;
 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashSegmentGetOffset);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetStartAddress);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].IntValue;
                 }
@@ -984,12 +983,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Block = block;
 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetType);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetType);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -1022,12 +1021,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Segment = segment;
 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashSegmentGetUncompressedSize);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetUncompressedSize);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].IntValue;
                 }
@@ -1064,12 +1063,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.Security = security;
                 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashBlockGetValidity);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.GetValidity);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
 
-                if (commandResult.Data.ResultCode == ResultCodesPb.Ok)
+                if (commandResult.Data.ResultCode == ResultCodesPb.Success)
                 {
                     result = commandResult.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -1137,7 +1136,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 parameters.FlashJob = Api2PbTypeConverter.FlashJobConverter(flashJob);
                 
 
-                Command command = Helper.CreateCommand(parameters, CommandTypesPb.OtxdcFlashJobSetFlashSession);
+                Command command = Helper.CreateCommand(parameters, CommandTypesPb.SetFlashSession);
                 Result commandResult = this.client.Execute(command);
 
                 Helper.ThrowIfResultIsNullOrFailed(commandResult);
@@ -1151,8 +1150,8 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
         /// <summary>
         /// Writes uploaded bytes to a file as a raw binary, a single Intel HEX data record, or a
-        /// single S-record. The append flag is passed only to the text formats. An empty target is
-        /// rejected as well as a null one.
+        /// single S-record, appended or replacing the file. An empty target is rejected as well as
+        /// a null one.
         /// </summary>
         public void StoreUploadData(byte[] data, string target, double address, OtxFlashFileFormats format, bool append)
         {
@@ -1173,16 +1172,15 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 }
                 #endregion
                 string checkUrl = target;
-                // A well-formed URI such as a file URI is reduced to its local path, so both file
-                // URIs and plain paths can be passed as target.
-                if (Uri.IsWellFormedUriString(checkUrl, UriKind.RelativeOrAbsolute))
+                // An absolute file URI is reduced to its local path, so both file URIs and plain
+                // paths, relative ones too, can be passed as target.
+                if (Uri.TryCreate(checkUrl, UriKind.Absolute, out Uri url) && url.IsFile)
                 {
-                    Uri url = new Uri(checkUrl);
                     target = url.LocalPath;
                 }
                 if (format == OtxFlashFileFormats.BINARY)
                 {
-                    using (var outfile = new BinaryWriter(new FileStream(target, FileMode.OpenOrCreate)))
+                    using (var outfile = new BinaryWriter(new FileStream(target, append ? FileMode.Append : FileMode.Create)))
                     {
                         outfile.Write(data);
                     }
@@ -1219,11 +1217,11 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     using (var file = new StreamWriter(target, append))
                     {
                         // The S-record count covers the address bytes, the data bytes and one
-                        // checksum byte. For example, 16 data bytes with a four-digit address (two
-                        // bytes) give 16 + 2 + 1 = 19, written as 13.
-                        long length = data.Length + new ByteField(((long)address).ToString("X4")).ToByteArray().Length + 1;
+                        // checksum byte. For example, 16 data bytes with a six-digit address (three
+                        // bytes) give 16 + 3 + 1 = 20, written as 14.
+                        long length = data.Length + new ByteField(((long)address).ToString("X6")).ToByteArray().Length + 1;
                         string hexLength = length.ToString("X2");
-                        string hexAddress = ((long)address).ToString("X4");
+                        string hexAddress = ((long)address).ToString("X6");
                         string type = SREC_Data24; // S2 
                         // Unlike the Intel record, the type is not part of the checksummed body.
                         // The S2 prefix is only prepended afterwards.
@@ -1254,7 +1252,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         {
             // The input must be an even-length hex string without separators or a leading colon,
             // or parsing fails.
-            byte[] ba = SoapHexBinary.Parse(stringWillBeWritten).Value;
+            byte[] ba = Convert.FromHexString(stringWillBeWritten);
             long addedValue = ba.Aggregate(0, (s, b) => s += b) & 0xFF;
             addedValue = (0x100 - addedValue) & 0xFF;
 
@@ -1267,7 +1265,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         /// </summary>
         private static string CalculateCheckSum4SREC(string stringWillBeWritten)
         {
-            byte[] ba = SoapHexBinary.Parse(stringWillBeWritten).Value;
+            byte[] ba = Convert.FromHexString(stringWillBeWritten);
             long addedValue = ba.Aggregate(0, (s, b) => s += b) & 0xFF;
             // Inverting a long sets all upper bits, so the hex string is sixteen digits long. Only
             // its last two digits form the checksum. For example, a low byte of 0xE2 inverts to

@@ -55,15 +55,15 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 throw new OtxDiagApi.OtxDataTypes.DiagRuntimeException(0, "Result is null", OtxDiagApi.OtxDataTypes.OtxExceptionType.UnknownException);
             }
             
-            // Only EXCEPTION result codes throw; any other code passes, so a result that reaches
-            // the caller is not always a success. The RESULT slot must hold an exception value
-            // when the code is EXCEPTION.
-            if (result.Data.ResultCode == Result.ResultCodes.EXCEPTION)
+            // Only Failed result codes throw; any other code passes, so a result that reaches
+            // the caller is not always a success. Slot -1 must hold an exception value
+            // when the code is Failed.
+            if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
                 // throw exception given by ECU
-                ExceptionDataPb exception = result.Data.Parameters.Parameters[(int)Result.ResParameters.RESULT].ExceptionValue;
+                ExceptionDataPb exception = result.Data.Parameters.Parameters[-1].ExceptionValue;
 
-                throw new OtxDiagApi.OtxDataTypes.DiagRuntimeException(exception.ErrorCode, exception.Message, exception.ExceptionType);
+                throw new OtxDiagApi.OtxDataTypes.DiagRuntimeException(exception.ErrorCode, exception.Message, (OtxDiagApi.OtxDataTypes.OtxExceptionType)exception.ExceptionType);
             }
         }
 
@@ -74,10 +74,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 throw new OtxDataTypes.DiagRuntimeException(0, "Can't get value of parameter with no default value.", OtxDataTypes.OtxExceptionType.InvalidReferenceException);
                     
             Common.DValuePb.KindOneofCase kindCase = valuePb.KindCase;
-            if (kindCase == Common.DValuePb.KindOneofCase.LongValue ||
-                kindCase == Common.DValuePb.KindOneofCase.LongLongValue ||
-                kindCase == Common.DValuePb.KindOneofCase.ULongValue ||
-                kindCase == Common.DValuePb.KindOneofCase.ULongLongValue)
+            if (kindCase == Common.DValuePb.KindOneofCase.Int32 ||
+                kindCase == Common.DValuePb.KindOneofCase.Int64 ||
+                kindCase == Common.DValuePb.KindOneofCase.Uint32 ||
+                kindCase == Common.DValuePb.KindOneofCase.Uint64)
             {
                 // Values are parsed back from their string form; a ulong above Int64.MaxValue
                 // makes Parse throw OverflowException. A null stored value reads as 0.
@@ -93,8 +93,8 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 throw new OtxDataTypes.DiagRuntimeException(0, "Can't get value of parameter with no default value.", OtxDataTypes.OtxExceptionType.InvalidReferenceException);
                     
             Common.DValuePb.KindOneofCase kindCase = valuePb.KindCase;
-            if (kindCase == Common.DValuePb.KindOneofCase.FloatValue
-                || kindCase == Common.DValuePb.KindOneofCase.DoubleValue)
+            if (kindCase == Common.DValuePb.KindOneofCase.Float32
+                || kindCase == Common.DValuePb.KindOneofCase.Float64)
             {
                 // Parsing uses the current culture, as does Convert.ToString in the factory, so
                 // both must run under the same culture for decimal separators to round-trip.
@@ -110,7 +110,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 throw new OtxDataTypes.DiagRuntimeException(0, "Can't get value of parameter with no default value.", OtxDataTypes.OtxExceptionType.InvalidReferenceException);
                     
             Common.DValuePb.KindOneofCase kindCase = valuePb.KindCase;
-            if (kindCase == Common.DValuePb.KindOneofCase.BoolValue)
+            if (kindCase == Common.DValuePb.KindOneofCase.Bool)
             {
                 // A direct unbox: the stored object must be a bool, so a BoolValue kind with a
                 // null value throws NullReferenceException, unlike the numeric readers that return
@@ -127,7 +127,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 throw new OtxDataTypes.DiagRuntimeException(0, "Can't get value of parameter with no default value.", OtxDataTypes.OtxExceptionType.InvalidReferenceException);
                     
             Common.DValuePb.KindOneofCase kindCase = valuePb.KindCase;
-            if (kindCase == Common.DValuePb.KindOneofCase.ByteFieldValue)
+            if (kindCase == Common.DValuePb.KindOneofCase.Bytefield)
             {
                 // The cast returns the stored array itself, so changes the caller makes to it are
                 // seen by the value.
@@ -145,12 +145,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             Common.DValuePb.KindOneofCase kindCase = valuePb.KindCase;
             // Every integer and float kind counts as a quantity; a ulong is widened to Double and
             // can lose precision above 2^53.
-            if (kindCase == Common.DValuePb.KindOneofCase.LongValue || 
-                kindCase == Common.DValuePb.KindOneofCase.LongLongValue || 
-                kindCase == Common.DValuePb.KindOneofCase.FloatValue || 
-                kindCase == Common.DValuePb.KindOneofCase.DoubleValue || 
-                kindCase == Common.DValuePb.KindOneofCase.ULongValue || 
-                kindCase == Common.DValuePb.KindOneofCase.ULongLongValue)
+            if (kindCase == Common.DValuePb.KindOneofCase.Int32 || 
+                kindCase == Common.DValuePb.KindOneofCase.Int64 || 
+                kindCase == Common.DValuePb.KindOneofCase.Float32 || 
+                kindCase == Common.DValuePb.KindOneofCase.Float64 || 
+                kindCase == Common.DValuePb.KindOneofCase.Uint32 || 
+                kindCase == Common.DValuePb.KindOneofCase.Uint64)
             {
                 return valuePb.ParameterValue == null ? 0 : Double.Parse(valuePb.ParameterValue.ToString());
             }
@@ -165,7 +165,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             if (valuePb != null)
             {
                 Common.DValuePb.KindOneofCase kindCase = valuePb.KindCase;
-                if (kindCase == Common.DValuePb.KindOneofCase.StringValue)
+                if (kindCase == Common.DValuePb.KindOneofCase.Asciistring)
                 {
                     // ValueAsString is returned rather than ParameterValue, so the string is never
                     // null-checked or cast.

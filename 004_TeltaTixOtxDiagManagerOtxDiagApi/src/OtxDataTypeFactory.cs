@@ -82,7 +82,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = new ByteField(parameterValue as Byte[]).ToString(),
-                        KindCase = Common.DValuePb.KindOneofCase.ByteFieldValue
+                        KindCase = Common.DValuePb.KindOneofCase.Bytefield
                     };
                     return value;
                 }
@@ -92,7 +92,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     {
                         ParameterValue = (parameterValue as ByteField).ToByteArray(),
                         ValueAsString = (parameterValue as ByteField).ToString(),
-                        KindCase = Common.DValuePb.KindOneofCase.ByteFieldValue
+                        KindCase = Common.DValuePb.KindOneofCase.Bytefield
                     };
                     return value;
                 }
@@ -102,7 +102,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
-                        KindCase = Common.DValuePb.KindOneofCase.StringValue
+                        KindCase = Common.DValuePb.KindOneofCase.Asciistring
                     };
                     return value;
                 }
@@ -112,7 +112,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
-                        KindCase = Common.DValuePb.KindOneofCase.BoolValue
+                        KindCase = Common.DValuePb.KindOneofCase.Bool
                     };
                     return value;
                 }
@@ -122,7 +122,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
-                        KindCase = Common.DValuePb.KindOneofCase.LongValue
+                        KindCase = Common.DValuePb.KindOneofCase.Int32
                     };
                     return value;
                 }
@@ -132,7 +132,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
-                        KindCase = Common.DValuePb.KindOneofCase.ULongValue
+                        KindCase = Common.DValuePb.KindOneofCase.Uint32
                     };
                     return value;
                 }
@@ -142,7 +142,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
-                        KindCase = Common.DValuePb.KindOneofCase.LongLongValue
+                        KindCase = Common.DValuePb.KindOneofCase.Int64
                     };
                     return value;
                 }
@@ -152,7 +152,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
-                        KindCase = Common.DValuePb.KindOneofCase.ULongLongValue
+                        KindCase = Common.DValuePb.KindOneofCase.Uint64
                     };
                     return value;
                 }
@@ -162,7 +162,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
-                        KindCase = Common.DValuePb.KindOneofCase.FloatValue
+                        KindCase = Common.DValuePb.KindOneofCase.Float32
                     };
                     return value;
                 }
@@ -172,7 +172,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
-                        KindCase = Common.DValuePb.KindOneofCase.DoubleValue
+                        KindCase = Common.DValuePb.KindOneofCase.Float64
                     };
                     return value;
                 }
@@ -188,7 +188,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                             {
                                 ParameterValue = parameterValue,
                                 ValueAsString = parameterValue.ToString(),
-                                KindCase = Common.DValuePb.KindOneofCase.SubparameterValues
+                                KindCase = Common.DValuePb.KindOneofCase.List
                             };
                             return value;
                         }

@@ -34,7 +34,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // null.
                 data.FilePath = filePath != null ? filePath : "";
                 data.Session = Api2PbTypeConverter.FlashSessionConverter(session);
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.SetActiveFileType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.SetActiveFile, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
             }
@@ -58,13 +58,13 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 var data = new TeltaTix.OtxDiagManager.Common.GetActiveFileNamePb();
                 data.Block = Convert.ToInt32(block);
                 data.Session = Api2PbTypeConverter.FlashSessionConverter(session);
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.GetActiveFileNameType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.GetActiveFileName, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
                 // ThrowIfResultIsNullOrFailed has already run, so this check only decides whether
                 // the reply is read. On any other code the method returns the empty-string
                 // default.
-                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.ResOk)
+                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
                     // A ResOk reply without parameter 1 is not an error here; the caller receives
                     // string.Empty.
@@ -95,10 +95,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 var data = new TeltaTix.OtxDiagManager.Common.GetFlashDataFileNamesPb();
                 data.Block = Convert.ToInt32(block);
                 data.Session = Api2PbTypeConverter.FlashSessionConverter(session);
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.GetFlashDataFileNamesType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.GetFlashDataFileNames, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
-                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.ResOk)
+                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
                     // No ContainsKey check here, unlike the string getters: a ResOk reply without
                     // parameter 1 throws KeyNotFoundException, while a present but empty list
@@ -131,10 +131,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 data.Block = Convert.ToInt32(block);
                 data.Session = Api2PbTypeConverter.FlashSessionConverter(session);
                 data.ComChannel = Api2PbTypeConverter.ComChannelConverter(comChannel);
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.GetOwnIdentFromComChannelType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.GetOwnIdentFromComChannel, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
-                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.ResOk)
+                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
                     if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
@@ -159,10 +159,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 var data = new TeltaTix.OtxDiagManager.Common.IsLateBoundPb();
                 data.Block = Convert.ToInt32(block);
                 data.Session = Api2PbTypeConverter.FlashSessionConverter(session);
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.IsLateBoundType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.IsLateBound, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
-                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.ResOk)
+                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
                     // When the reply lacks parameter 1, false is returned, the same as a reply
                     // saying the block is not late bound.
@@ -216,7 +216,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // The cast truncates toward zero, so 2.9 becomes 2 and -1.7 becomes -1. Rounding
                 // would differ from the Convert.ToInt32 used for flash blocks.
                 data.Index = (int)index;
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.AddBranchByIndexType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.AddBranchByIndex, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
             }
@@ -241,7 +241,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 if (content != null)
                     data.Content = Api2PbTypeConverter.ParameterContainerConverter(content);
                 data.ShortName = shortName;
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.AddBranchByNameType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.AddBranchByName, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
             }
@@ -260,7 +260,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 var data = new TeltaTix.OtxDiagManager.Common.AddBranchByValuePb();
                 data.ParameterContainer = Api2PbTypeConverter.ParameterContainerConverter(parameterContainer);
                 data.Value = value;
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.AddBranchByValueType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.AddBranchByValue, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
             }
@@ -281,7 +281,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // A null content is sent as an unset field.
                 if (content != null)
                     data.Content = Api2PbTypeConverter.ParameterContainerConverter(content);
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.AddElementType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.AddElement, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
             }
@@ -302,7 +302,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // The cast to uint drops the fractional part. A negative or out-of-range double
                 // gives an unspecified result in an unchecked context rather than an error.
                 data.Dtc = (uint)dtc;
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.AddEnvDataByDtcType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.AddEnvDataByDtc, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
             }
@@ -328,10 +328,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // on the numbering.
                 data.ResponseState = (int)responseState;
                 data.Result = Api2PbTypeConverter.ResultConverter(result);
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.CreateResponseType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.CreateResponse, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
-                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.ResOk)
+                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
                     // Parameter 1 holds the serialized response message, which is parsed here and
                     // converted back to the API type. If the key is missing, the lookup throws.
@@ -377,10 +377,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 {
                     data.VendorCodeDescription = vendorCodeDescription;
                 }
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.CreateResultType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.CreateResult, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
-                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.ResOk)
+                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
                     // The result comes back as serialized bytes in parameter 1 and is parsed
                     // before conversion.
@@ -404,10 +404,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     throw new OtxDataTypes.DiagRuntimeException(0, "diagJob is null", OtxDataTypes.OtxExceptionType.UnknownException);
                 var data = new TeltaTix.OtxDiagManager.Common.GetJobInfoPb();
                 data.DiagJob = Api2PbTypeConverter.DiagServiceConverter(diagJob);
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.GetJobInfoType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.GetJobInfo, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
-                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.ResOk)
+                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
                     // Unlike GetActiveFileName, this does not check for the key. A ResOk reply
                     // without parameter 1 throws rather than returning "".
@@ -430,10 +430,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     throw new OtxDataTypes.DiagRuntimeException(0, "diagJob is null", OtxDataTypes.OtxExceptionType.UnknownException);
                 var data = new TeltaTix.OtxDiagManager.Common.GetJobProgressPb();
                 data.DiagJob = Api2PbTypeConverter.DiagServiceConverter(diagJob);
-                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.GetJobProgressType, false);
+                var cmd = Helper.CreateCommand(data, TeltaTix.OtxDiagManager.Common.CommandTypesPb.GetJobProgress, false);
                 var res = client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(res);
-                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.ResOk)
+                if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
                     // The progress value is widened from the protobuf integer field to long.
                     retVal = res.Data.Parameters.Parameters[1].IntValue;

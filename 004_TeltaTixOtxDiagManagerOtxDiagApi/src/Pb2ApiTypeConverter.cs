@@ -376,7 +376,8 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 LongNameID = dbConfigurationDataPb.LongNameID,
                 ShortName = dbConfigurationDataPb.ShortName,
                 UniqueObjectIdentifier = dbConfigurationDataPb.UniqueObjectIdentifier,
-                DbComchannel = DbComChannelConverter(dbConfigurationDataPb.DbComChannel)
+                ObjectType = dbConfigurationDataPb.ObjectType,
+                DbComChannel = DbComChannelConverter(dbConfigurationDataPb.DbComChannel)
             };
         }
 
@@ -437,7 +438,11 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             if (dbDataRecordPb != null)
             {
                 otxDbDataRecord = new OtxDbDataRecord();                
-                otxDbDataRecord.DataId = dbDataRecordPb.DataId;
+                // A record carries either its data id or its key; the other stays null.
+                if (dbDataRecordPb.KindCase == DDbDataRecordPb.KindOneofCase.DataId)
+                    otxDbDataRecord.DataId = dbDataRecordPb.DataId;
+                if (dbDataRecordPb.KindCase == DDbDataRecordPb.KindOneofCase.Key)
+                    otxDbDataRecord.Key = dbDataRecordPb.Key;
                 otxDbDataRecord.Description = dbDataRecordPb.Description;
                 otxDbDataRecord.DescriptionID = dbDataRecordPb.DescriptionID;
                 otxDbDataRecord.LongName = dbDataRecordPb.LongName;
@@ -470,6 +475,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 otxDbOptionItem.ReadAudienceState = dbOptionItemPb.ReadAudienceState;
                 otxDbOptionItem.Semantic = dbOptionItemPb.Semantic;
                 otxDbOptionItem.ShortName = dbOptionItemPb.ShortName;
+                otxDbOptionItem.UnitAsString = dbOptionItemPb.UnitAsString;
+                otxDbOptionItem.WriteAudienceState = dbOptionItemPb.WriteAudienceState;
+                otxDbOptionItem.UniqueObjectIdentifier = dbOptionItemPb.UniqueObjectIdentifier;
                 // Items are appended to the collections the new object already owns, in source
                 // order; null entries convert to null elements.
                 foreach (var pb in dbOptionItemPb.DbItemValues)

@@ -38,13 +38,13 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 GetDbComChannelDbComChannelsOfGatewaysPb detail = new GetDbComChannelDbComChannelsOfGatewaysPb();
                 detail.DbComChannel = Api2PbTypeConverter.DbComChannelConverter(dbComChannel);
 
-                Command cmd = Helper.CreateCommand(detail, CommandTypesPb.CommandTypeGetDbComChannelDbComChannelsOfGateways, false);
+                Command cmd = Helper.CreateCommand(detail, CommandTypesPb.GetDbComChannelDbComChannelsOfGateways, false);
                 Result result = this.client.Execute(cmd);
                 // Null or failed results throw here, so the checks below only ever see a result
                 // that passed this helper.
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.ResultCodeSuccess)
+                if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // Parameter 1 is indexed directly with no ContainsKey check, unlike the other
                     // two queries, so a success result without key 1 throws instead of returning
@@ -81,11 +81,11 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 GetDbComChannelGatewayModePb detail = new GetDbComChannelGatewayModePb();
                 detail.DbComChannel = Api2PbTypeConverter.DbComChannelConverter(dbComChannel);
 
-                Command cmd = Helper.CreateCommand(detail, CommandTypesPb.CommandTypeGetDbComChannelGatewayMode, false);
+                Command cmd = Helper.CreateCommand(detail, CommandTypesPb.GetDbComChannelGatewayMode, false);
                 Result result = this.client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.ResultCodeSuccess && result.Data.Parameters.Parameters.ContainsKey(1))
+                if (result.Data.ResultCode == ResultCodesPb.Success && result.Data.Parameters.Parameters.ContainsKey(1))
                 {
                     // The integer is cast to the enum without a range check, so an unknown server
                     // value becomes an undefined OtxGatewayModes value rather than an error.
@@ -113,11 +113,11 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 IsDbComChannelAccessedViaGatewayPb detail = new IsDbComChannelAccessedViaGatewayPb();
                 detail.DbComChannel = Api2PbTypeConverter.DbComChannelConverter(dbComChannel);
 
-                Command cmd = Helper.CreateCommand(detail, CommandTypesPb.CommandTypeIsDbComChannelAccessedViaGateway, false);
+                Command cmd = Helper.CreateCommand(detail, CommandTypesPb.IsDbComChannelAccessedViaGateway, false);
                 Result result = this.client.Execute(cmd);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                if (result.Data.ResultCode == ResultCodesPb.ResultCodeSuccess && result.Data.Parameters.Parameters.ContainsKey(1))
+                if (result.Data.ResultCode == ResultCodesPb.Success && result.Data.Parameters.Parameters.ContainsKey(1))
                 {
                     ret = result.Data.Parameters.Parameters[1].BoolValue;
                 }

@@ -493,7 +493,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes
 
     internal class OtxDbConfigurationData : OtxDbObject, IOtxDbConfigurationData
     {
-        public IOtxDbComChannel DbComchannel
+        public IOtxDbComChannel DbComChannel
         {
             get;
             set;
@@ -719,13 +719,13 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes
         {
             get;
             set;
-        }
+        } = new System.Collections.Generic.List<IOtxDbItemValue>();
 
         public System.Collections.Generic.List<IOtxTextTableElement> TextTableElement
         {
             get;
             set;
-        }
+        } = new System.Collections.Generic.List<IOtxTextTableElement>();
 
         public bool IsComplex
         {

@@ -396,4 +396,266 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes
 
 		object ParameterValue { get; }
 	}
+
+	public interface IOtxBusFrame
+	{
+		long GetAddress();
+
+		string GetBusFrameAsString();
+
+		string GetBusFrameData();
+
+		long GetBusFrameTimestamp();
+
+		string GetBusFrameType();
+	}
+
+	public interface IOtxDbComChannel : IOtxDbObject
+	{
+		string EcuVariantName { get; }
+	}
+
+	public interface IOtxDbConfigurationData : IOtxDbObject
+	{
+		IOtxDbComChannel DbComChannel { get; }
+	}
+
+	public interface IOtxDbConfigurationRecord : IOtxDbObject
+	{
+		IOtxDbConfigurationData DbConfigurationData { get; }
+	}
+
+	public interface IOtxDbDataRecord : IOtxDbObject
+	{
+		IOtxDbConfigurationRecord DbConfigurationRecord { get; }
+
+		string DataId { get; }
+
+		string Key { get; }
+	}
+
+	public interface IOtxDbDiagService : IOtxDbObject
+	{
+		string Semantic { get; }
+
+		IOtxDbComChannel DbComChannel { get; }
+	}
+
+	public interface IOtxDbDiagTroubleCode : IOtxDbObject
+	{
+		int Level { get; }
+
+		int Code { get; }
+
+		string TextID { get; }
+
+		string DisplayTroubleCode { get; }
+
+		string DTCText { get; }
+
+		List<IOtxDbSpecialDataGroup> SpecialDataGroups { get; }
+	}
+
+	public interface IOtxDbEnvDataDesc : IOtxDbObject
+	{
+		IOtxDbComChannel DbComChannel { get; }
+
+		IOtxDbSubComponent DbSubComponent { get; }
+	}
+
+	public interface IOtxDbFaultMemory : IOtxDbObject
+	{
+		IOtxDbComChannel DbComChannel { get; }
+
+		string Identifier { get; }
+
+		string EcuVariantName { get; }
+	}
+
+	public interface IOtxDbItemValue
+	{
+		string Key { get; }
+
+		string Meaning { get; }
+
+		string MeaningId { get; }
+
+		string PhysicalConstantValueAsString { get; }
+
+		string Rule { get; }
+	}
+
+	public interface IOtxDbMatchingParameter
+	{
+		string Path { get; }
+
+		IOtxDbSubComponent DbSubComponent { get; }
+	}
+
+	public interface IOtxDbObject
+	{
+		string ShortName { get; }
+
+		string LongName { get; }
+
+		string Description { get; }
+
+		string DescriptionID { get; }
+
+		string LongNameID { get; }
+
+		string UniqueObjectIdentifier { get; }
+
+		int ObjectType { get; }
+	}
+
+	public interface IOtxDbOptionItem
+	{
+		string ShortName { get; }
+
+		string LongName { get; }
+
+		string Description { get; }
+
+		string DescriptionID { get; }
+
+		string LongNameID { get; }
+
+		string UniqueObjectIdentifier { get; }
+
+		long ObjectType { get; }
+
+		long BitLength { get; }
+
+		long BitPosition { get; }
+
+		long BytePosition { get; }
+
+		long DecimalPlaces { get; }
+
+		IOtxInterval Interval { get; }
+
+		OtxMcdDataTypes DataType { get; }
+
+		string Semantic { get; }
+
+		string UnitAsString { get; }
+
+		string PhysicalDefaultValueAsString { get; }
+
+		string ReadAudienceState { get; }
+
+		string WriteAudienceState { get; }
+
+		List<IOtxDbItemValue> DbItemValue { get; }
+
+		List<IOtxTextTableElement> TextTableElement { get; }
+
+		bool IsComplex { get; }
+	}
+
+	public interface IOtxDbRequest : IOtxDbObject
+	{
+		int PDUMaxLength { get; }
+
+		int PDUMinLength { get; }
+
+		byte[] DefaultPDU { get; }
+
+		IOtxDbDiagService DbDiagService { get; }
+	}
+
+	public interface IOtxDbResponse : IOtxDbObject
+	{
+		int ResponseType { get; }
+
+		IOtxDbDiagService DbDiagService { get; }
+	}
+
+	public interface IOtxDbSpecialData
+	{
+		IOtxDbSpecialDataGroup DataGroup { get; }
+
+		IOtxDbSpecialDataElement DataElement { get; }
+	}
+
+	public interface IOtxDbSpecialDataElement
+	{
+		string Content { get; }
+
+		string SemanticInformation { get; }
+
+		string TextId { get; }
+	}
+
+	public interface IOtxDbSpecialDataGroup
+	{
+		string Caption { get; }
+
+		string SemanticInformation { get; }
+
+		List<IOtxDbSpecialData> DbSpecialData { get; }
+	}
+
+	public interface IOtxDbSubComponent : IOtxDbObject
+	{
+		string Semantic { get; }
+
+		IOtxDbComChannel DbComChannel { get; }
+	}
+
+	public interface IOtxDbTable : IOtxDbObject
+	{
+		string Semantic { get; }
+
+		IOtxDbComChannel DbComChannel { get; }
+
+		IOtxDbParameter DbParameter { get; }
+	}
+
+	public interface IOtxFlashJob
+	{
+		long Handle { get; }
+
+		string ShortName { get; }
+
+		string LongName { get; }
+	}
+
+	public interface IOtxFlashSession
+	{
+		string SessionId { get; }
+
+		string FlashKey { get; }
+
+		string Identifier { get; }
+
+		int Priority { get; }
+
+		bool IsDownload { get; }
+	}
+
+	public interface IOtxInterval
+	{
+		string LowerLimit { get; }
+
+		string LowerLimitType { get; }
+
+		string UpperLimit { get; }
+
+		string UpperLimitType { get; }
+	}
+
+	public interface IOtxMessage
+	{
+	}
+
+	public interface IOtxTextTableElement
+	{
+		IOtxInterval Interval { get; }
+
+		string LongName { get; }
+
+		string LongNameId { get; }
+	}
 }
