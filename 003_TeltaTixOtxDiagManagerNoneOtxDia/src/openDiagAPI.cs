@@ -49,9 +49,9 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
     }
 
     /// <summary>
-    /// Each method sends one command through the injected client and turns a server-side Exception
+    /// Each method sends one command through the injected client and turns a server-side Failed
     /// result into a System.Exception that carries only the server message. Result codes other than
-    /// Ok and Exception are not raised; they fall through to a default return value.
+    /// Success and Failed are not raised; they fall through to a default return value.
     /// </summary>
     internal class NoneOtxDiag : INoneOtxDiag
     {
@@ -78,7 +78,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             var result = client.Execute(command);
             if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
-                // On an Exception result the server places its error data in parameter slot -1,
+                // On a Failed result the server places its error data in parameter slot -1,
                 // apart from the normal return slot 1.
                 ExceptionDataPb exceptionDataPb = result.Data.Parameters.Parameters[-1].ExceptionValue;
                 // The trace is closed before throwing so the Start/End pair stays balanced on the
@@ -103,7 +103,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             if (result.Data.ResultCode == ResultCodesPb.Success)
             {
                 tracer.EndMethod();
-                // Slot 1 holds the ignition state only when the result is Ok.
+                // Slot 1 holds the ignition state only when the result is Success.
                 return result.Data.Parameters.Parameters[1].BoolValue;
             }
             else if (result.Data.ResultCode == ResultCodesPb.Failed)
@@ -114,7 +114,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             }
 
             tracer.EndMethod();
-            // A result that is neither Ok nor Exception is reported as false, which callers cannot
+            // A result that is neither Success nor Failed is reported as false, which callers cannot
             // tell apart from an off ignition.
             return false;
 
@@ -147,7 +147,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             }
 
             tracer.EndMethod();
-            // A result code other than Ok or Exception yields an empty list rather than an error.
+            // A result code other than Success or Failed yields an empty list rather than an error.
             return pduApis;
         }
 
@@ -387,7 +387,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             Command command = Helper.CreateCommand(parameter, CommandTypesPb.GetDbEcuMemOfFlashSession);
 
             Result result = client.Execute(command);
-            // Stays empty for any result code other than Ok.
+            // Stays empty for any result code other than Success.
             string ecuMemName = string.Empty;
             if (result.Data.ResultCode == ResultCodesPb.Success)
             {
@@ -415,7 +415,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             command.Data.CommandType = CommandTypesPb.GetDiagRuntimeSystemVersion;
 
             var result = client.Execute(command);
-            // The Exception check comes first, so the Ok branch below only runs on results that
+            // The Failed check comes first, so the Success branch below only runs on results that
             // are not errors.
             if (result.Data.ResultCode == ResultCodesPb.Failed)
             {
@@ -424,7 +424,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
                 throw new Exception(exceptionDataPb.Message);
             }
 
-            // The version is empty when the server returns a code other than Ok or Exception.
+            // The version is empty when the server returns a code other than Success or Failed.
             string diaRuntimeSystemVersion = string.Empty;
             if (result.Data.ResultCode == ResultCodesPb.Success)
             {

@@ -48,7 +48,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Command cmd = Helper.CreateCommand(parameter, CommandTypesPb.GetComChannelDbComChannel);
 
                 Result result = client.Execute(cmd);
-                // ThrowIfResultIsNullOrFailed has already run, so a ResultCode other than OkPb
+                // ThrowIfResultIsNullOrFailed has already run, so a ResultCode other than Success
                 // reaching the next check is treated as "no value" and yields null rather than an
                 // exception.
                 Helper.ThrowIfResultIsNullOrFailed(result);

@@ -66,7 +66,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // default.
                 if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
-                    // A ResOk reply without parameter 1 is not an error here; the caller receives
+                    // A Success reply without parameter 1 is not an error here; the caller receives
                     // string.Empty.
                     if (res.Data.Parameters.Parameters.ContainsKey(1))
                     {
@@ -100,7 +100,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(res);
                 if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
-                    // No ContainsKey check here, unlike the string getters: a ResOk reply without
+                    // No ContainsKey check here, unlike the string getters: a Success reply without
                     // parameter 1 throws KeyNotFoundException, while a present but empty list
                     // yields an empty result.
                     foreach (var val in res.Data.Parameters.Parameters[1].ListValue.Values)
@@ -313,7 +313,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         }
         /// <summary>
         /// Creates a response on the manager side and returns the converted copy. It returns null
-        /// only when the reply code is not ResOk.
+        /// only when the reply code is not Success.
         /// </summary>
         public OtxDataTypes.IOtxResponse CreateResponse(OtxDataTypes.IOtxResult result, OtxDataTypes.OtxJobResponseStates responseState)
         {
@@ -409,7 +409,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Helper.ThrowIfResultIsNullOrFailed(res);
                 if (res.Data.ResultCode == TeltaTix.OtxDiagManager.Common.ResultCodesPb.Success)
                 {
-                    // Unlike GetActiveFileName, this does not check for the key. A ResOk reply
+                    // Unlike GetActiveFileName, this does not check for the key. A Success reply
                     // without parameter 1 throws rather than returning "".
                     retVal = res.Data.Parameters.Parameters[1].StringValue;
                 }
