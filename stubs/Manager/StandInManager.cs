@@ -29,12 +29,11 @@ namespace TeltaTix.OtxDiagManager.StandIn
     }
 
     /// <summary>
-    /// One connected client: its requester, the responders that carry pushes, and its state.
+    /// One connected client: its requester, the responders that will carry pushes, and its state.
     /// </summary>
     public class Session
     {
         private readonly List<Stream> responders = new List<Stream>();
-        private readonly List<byte[]> pending = new List<byte[]>();
 
         public int ClientId { get; }
         public string Name { get; set; }
@@ -46,36 +45,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
 
         internal void AddResponder(Stream stream)
         {
-            lock (responders)
-            {
-                responders.Add(stream);
-                foreach (var frame in pending) stream.Write(frame, 0, frame.Length);
-                pending.Clear();
-            }
-        }
-
-        /// <summary>
-        /// Sends a frame on exactly one responder, or keeps it until one is attached.
-        /// </summary>
-        public void Push(CommandDataPb data)
-        {
-            var frame = StandInManager.Frame(data);
-            lock (responders)
-            {
-                while (responders.Count > 0)
-                {
-                    try
-                    {
-                        responders[0].Write(frame, 0, frame.Length);
-                        return;
-                    }
-                    catch (IOException)
-                    {
-                        responders.RemoveAt(0);
-                    }
-                }
-                pending.Add(frame);
-            }
+            lock (responders) responders.Add(stream);
         }
     }
 
@@ -236,7 +206,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             return reply;
         }
 
-        /// <summary>A reply or push: little-endian int32 length, then the message.</summary>
+        /// <summary>A reply: little-endian int32 length, then the message.</summary>
         internal static byte[] Frame(CommandDataPb data)
         {
             var body = data.ToByteArray();
@@ -326,10 +296,6 @@ namespace TeltaTix.OtxDiagManager.StandIn
         internal static ParameterValuePb Value(bool value) => new ParameterValuePb { BoolValue = value };
 
         internal static ParameterValuePb Value(int value) => new ParameterValuePb { IntValue = value };
-
-        internal static ParameterValuePb Value(double value) => new ParameterValuePb { DoubleValue = value };
-
-        internal static ParameterValuePb Value(IMessage value) => new ParameterValuePb { ByteValue = value.ToByteString() };
 
         internal static ParameterValuePb List(IEnumerable<ParameterValuePb> values)
         {
