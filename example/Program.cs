@@ -20,3 +20,9 @@ Console.WriteLine($"PDU APIs: {string.Join(", ", noneOtxDiag.GetPduApiNameList()
 
 IOtxDiag otxDiag = OtxDiagFactory.CreateSocketOtxDiag(port);
 Console.WriteLine($"OtxDiag connected: {otxDiag.Client.Connected}");
+
+IDiagCom diagCom = otxDiag.DiagCom;
+var engine = diagCom.GetComChannel("EngineControl");
+var response = diagCom.GetFirstResponse(diagCom.ExecuteDiagService(diagCom.CreateDiagServiceByName(engine, "ReadDataByIdentifier")));
+Console.WriteLine($"VIN read from {engine.ShortName}: {diagCom.GetParameterValueAsString(diagCom.GetParameterByPath(response, new object[] { "DataRecord", "Text" }))}");
+otxDiag.StopCommunication();

@@ -76,10 +76,12 @@ namespace TeltaTix.OtxDiagManager.StandIn
             handlers[CommandTypesPb.CheckActivationKey] = (s, c) =>
                 throw new ManagerException(ExceptionTypesPb.InvalidLicenseException, "The activation key is not valid.");
             RegisterNoneOtxDiag();
+            RegisterDiagCom();
         }
 
         /// <summary>Each area of commands registers its handlers in its own file.</summary>
         partial void RegisterNoneOtxDiag();
+        partial void RegisterDiagCom();
 
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
@@ -190,7 +192,9 @@ namespace TeltaTix.OtxDiagManager.StandIn
                     throw new ManagerException(ExceptionTypesPb.NotImplementedException,
                         $"The stand-in Manager does not serve {command.CommandType}.");
                 }
-                var value = handler(session, command);
+                ParameterValuePb value;
+                // One command at a time: the handlers share the vehicle and its open objects.
+                lock (handlers) value = handler(session, command);
                 if (value != null) reply.Parameters.Parameters[1] = value;
             }
             catch (Exception ex)
@@ -296,6 +300,8 @@ namespace TeltaTix.OtxDiagManager.StandIn
         internal static ParameterValuePb Value(bool value) => new ParameterValuePb { BoolValue = value };
 
         internal static ParameterValuePb Value(int value) => new ParameterValuePb { IntValue = value };
+
+        internal static ParameterValuePb Value(IMessage value) => new ParameterValuePb { ByteValue = value.ToByteString() };
 
         internal static ParameterValuePb List(IEnumerable<ParameterValuePb> values)
         {

@@ -20,7 +20,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
     }
 
     /// <summary>The vehicle behind the stand-in; each area of commands adds what it reads.</summary>
-    internal class Vehicle
+    internal partial class Vehicle
     {
         public string RuntimeVersion { get; } = "Stand-in diag runtime 1.0.0";
 
