@@ -168,6 +168,25 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 ?? throw new ManagerException(ExceptionTypesPb.UnknownComChannelException, $"The com channel '{identifier}' is unknown.");
         }
 
+        /// <summary>An ECU variant as a database com channel; its unique object identifier names both.</summary>
+        public static DDbComChannelPb DbComChannel(DbEcu ecu, string variant)
+        {
+            return new DDbComChannelPb
+            {
+                Identifier = ecu.Identifier, EcuVariantName = variant, LongName = ecu.LongName, Description = ecu.LongName,
+                UniqueObjectIdentifier = ecu.Identifier + "/" + variant
+            };
+        }
+
+        /// <summary>The ECU of a database com channel, found by identifier and variant.</summary>
+        public DbEcu Ecu(DDbComChannelPb dbComChannel)
+        {
+            var ecu = Ecu(dbComChannel?.Identifier);
+            if (dbComChannel.EcuVariantName != "" && !ecu.Variants.Contains(dbComChannel.EcuVariantName))
+                throw new ManagerException(ExceptionTypesPb.UnknownComChannelException, $"{ecu.Identifier} has no variant '{dbComChannel.EcuVariantName}'.");
+            return ecu;
+        }
+
         private static DbEcu Ecu(string identifier, string longName, int requestId, params string[] variants)
         {
             var ecu = new DbEcu { Identifier = identifier, LongName = longName, InstalledVariant = variants.Last() };
