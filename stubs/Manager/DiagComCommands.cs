@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 
 using Google.Protobuf;
 using Google.Protobuf.Collections;
@@ -23,6 +24,8 @@ namespace TeltaTix.OtxDiagManager.StandIn
             public DbEcu Ecu { get; set; }
             public string Variant { get; set; }
             public ChannelState State { get; set; }
+            /// <summary>The com interface that carries the channel's traffic.</summary>
+            public ComInterface Interface { get; set; }
             public Dictionary<string, DValuePb> ComParameters { get; set; }
 
             public DComChannelPb ToPb() => new DComChannelPb { Handle = Handle, Identifier = Ecu.Identifier, EcuVariantName = Variant, LongName = Ecu.LongName };
@@ -37,6 +40,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             public Dictionary<string, DValuePb> Values { get; } = new Dictionary<string, DValuePb>();
             public double RepetitionTime { get; set; } = 1000;
             public bool Repeating { get; set; }
+            public Timer Repetition { get; set; }
 
             public DDiagServicePb ToPb() => new DDiagServicePb { Handle = Handle, ComChannel = Channel.ToPb(), ShortName = Service.ShortName, LongName = Service.LongName };
 
@@ -89,7 +93,19 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 var service = DiagService(request.DiagService);
                 foreach (var parameter in request.RequestParameters)
                     service.Values[service.Parameter(parameter.Path).ShortName] = parameter.Value;
-                return Value(Execute(service.Channel, service, service.RequestPdu(), request.SuppressPositiveResponse));
+                if (!(c.Parameters.Parameters.TryGetValue(2, out var executeAsync) && executeAsync.BoolValue))
+                    return Value(Execute(service.Channel, service, service.RequestPdu(), request.SuppressPositiveResponse));
+                // Asynchronously: answered at once, the result is pushed after the answer.
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    lock (handlers)
+                    {
+                        var result = Execute(service.Channel, service, service.RequestPdu(), request.SuppressPositiveResponse);
+                        s.Push(CommandTypesPb.OnPrimitiveHasResult, new OnPrimitiveHasResultPb { Result = result });
+                        s.Push(CommandTypesPb.OnPrimitiveTerminated, new OnPrimitiveTerminatedPb { Result = result });
+                    }
+                });
+                return null;
             };
             handlers[CommandTypesPb.ExecuteHexDiagService] = (s, c) =>
             {
@@ -197,7 +213,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 var channel = ComChannel(Request(c, CloseComChannelPb.Parser).ComChannel);
                 comChannels.Remove(channel.Handle);
                 foreach (var service in diagServices.Values.Where(d => d.Channel == channel).ToList())
-                    diagServices.Remove(service.Handle);
+                    ReleaseDiagService(service);
                 return null;
             };
             handlers[CommandTypesPb.SetRepetitionTime] = (s, c) =>
@@ -209,9 +225,9 @@ namespace TeltaTix.OtxDiagManager.StandIn
             handlers[CommandTypesPb.GetRepetitionTime] = (s, c) =>
                 Value((int)DiagService(Request(c, GetRepetitionTimePb.Parser).DiagService).RepetitionTime);
             handlers[CommandTypesPb.StartRepeatedExecution] = (s, c) =>
-                Repeat(DiagService(Request(c, StartRepeatedExecutionPb.Parser).DiagService), true);
+                Repeat(s, DiagService(Request(c, StartRepeatedExecutionPb.Parser).DiagService), true);
             handlers[CommandTypesPb.StopRepeatedExecution] = (s, c) =>
-                Repeat(DiagService(Request(c, StopRepeatedExecutionPb.Parser).DiagService), false);
+                Repeat(s, DiagService(Request(c, StopRepeatedExecutionPb.Parser).DiagService), false);
 
             // DiagComPlus
             handlers[CommandTypesPb.CreateComChannel] = (s, c) =>
@@ -240,8 +256,8 @@ namespace TeltaTix.OtxDiagManager.StandIn
             {
                 var request = Request(c, ExecuteHexDiagSeviceFunctionalPb.Parser);
                 var map = new MapParameterValuePb();
-                foreach (var ecu in Answering(ComChannel(request.ComChannel)))
-                    map.Values[ecu.Identifier] = new ParameterValuePb { ByteValue = ByteString.CopyFrom(ecu.Respond(request.HexRequest.ToByteArray())) };
+                foreach (var response in Execute(ComChannel(request.ComChannel), null, request.HexRequest.ToByteArray(), false).Responses.Items)
+                    map.Values[response.ComChannelIdentifier] = new ParameterValuePb { ByteValue = response.ResponseMessage.Bytefield };
                 return new ParameterValuePb { MapValue = map };
             };
         }
@@ -253,7 +269,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 throw new ManagerException(ExceptionTypesPb.UnknownComChannelException, $"{identifier} has no variant '{variant}'.");
             var channel = new ComChannelInstance
             {
-                Handle = ++nextHandle, Ecu = ecu, State = state, ComParameters = new Dictionary<string, DValuePb>(ecu.ComParameters),
+                Handle = ++nextHandle, Ecu = ecu, State = state, Interface = vehicle.ComInterfaces[0], ComParameters = new Dictionary<string, DValuePb>(ecu.ComParameters),
                 Variant = selectVariant ? ecu.InstalledVariant : variant == "" ? ecu.BaseVariant : variant
             };
             comChannels[channel.Handle] = channel;
@@ -281,11 +297,37 @@ namespace TeltaTix.OtxDiagManager.StandIn
             return created;
         }
 
-        private ParameterValuePb Repeat(DiagServiceInstance service, bool start)
+        internal void ReleaseDiagService(DiagServiceInstance service)
+        {
+            service.Repeating = false;
+            service.Repetition?.Dispose();
+            diagServices.Remove(service.Handle);
+        }
+
+        /// <summary>
+        /// Starts or stops executing a service every repetition time; each result is pushed to the
+        /// client, and so is the end.
+        /// </summary>
+        private ParameterValuePb Repeat(Session session, DiagServiceInstance service, bool start)
         {
             if (service.Repeating == start)
                 throw new ManagerException(ExceptionTypesPb.InvalidStateException, $"{service.Service.ShortName} is {(start ? "already" : "not")} repeated.");
             service.Repeating = start;
+            if (start)
+            {
+                service.Repetition = new Timer(_ =>
+                {
+                    lock (handlers)
+                    {
+                        if (service.Repeating)
+                            session.Push(CommandTypesPb.OnPrimitiveBufferHasResult,
+                                new OnPrimitiveBufferHasResultPb { Result = Execute(service.Channel, service, service.RequestPdu(), false) });
+                    }
+                }, null, 0, Math.Max(1, (int)service.RepetitionTime));
+                return null;
+            }
+            service.Repetition.Dispose();
+            session.Push(CommandTypesPb.OnPrimitiveTerminated, new OnPrimitiveTerminatedPb { Result = new DResultPb { DiagService = service.ToPb() } });
             return null;
         }
 
@@ -314,6 +356,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
                     : negative == result.Responses.Items.Count ? DSpecialResultStates.AllNegative : DSpecialResultStates.Negative)
             };
             results[result.Handle] = result;
+            Monitor(channel, request, result.Responses.Items);
             return result;
         }
 

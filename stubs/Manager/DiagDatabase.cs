@@ -42,11 +42,16 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 case DValuePb.KindOneofCase.Asciistring:
                     return Encoding.ASCII.GetBytes(value.Asciistring);
             }
-            long number = value.KindCase == DValuePb.KindOneofCase.Int32 ? value.Int32
+            long number = NumberOf(value);
+            return Enumerable.Range(0, Length).Select(i => (byte)(number >> (8 * (Length - 1 - i)))).ToArray();
+        }
+
+        public static long NumberOf(DValuePb value)
+        {
+            return value.KindCase == DValuePb.KindOneofCase.Int32 ? value.Int32
                 : value.KindCase == DValuePb.KindOneofCase.Int64 ? value.Int64
                 : value.KindCase == DValuePb.KindOneofCase.Uint64 ? (long)value.Uint64
                 : value.KindCase == DValuePb.KindOneofCase.Bool ? (value.Bool ? 1 : 0) : value.Uint32;
-            return Enumerable.Range(0, Length).Select(i => (byte)(number >> (8 * (Length - 1 - i)))).ToArray();
         }
 
         public DValuePb Decode(byte[] bytes)

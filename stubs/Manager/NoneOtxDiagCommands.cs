@@ -60,9 +60,11 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 return null;
             };
             handlers[CommandTypesPb.DeselectProject] = (s, c) => null;
-            // Nothing is allocated in this area yet, so any handle is released.
-            handlers[CommandTypesPb.ReleaseDiagService] = (s, c) => null;
-            handlers[CommandTypesPb.ReleaseMonitoring] = (s, c) => null;
+            handlers[CommandTypesPb.ReleaseDiagService] = (s, c) =>
+            {
+                ReleaseDiagService(DiagService(Request(c, ReleaseDiagServicePb.Parser).DiagService));
+                return null;
+            };
             handlers[CommandTypesPb.GetDbEcuMemOfFlashSession] = (s, c) =>
             {
                 var name = Request(c, GetDbEcuMemOfFlashSessionPb.Parser).FlashSessionName;

@@ -29,11 +29,12 @@ namespace TeltaTix.OtxDiagManager.StandIn
     }
 
     /// <summary>
-    /// One connected client: its requester, the responders that will carry pushes, and its state.
+    /// One connected client: its requester, the responders that carry pushes, and its state.
     /// </summary>
     public class Session
     {
         private readonly List<Stream> responders = new List<Stream>();
+        private readonly Queue<byte[]> pending = new Queue<byte[]>();
 
         public int ClientId { get; }
         public string Name { get; set; }
@@ -45,7 +46,42 @@ namespace TeltaTix.OtxDiagManager.StandIn
 
         internal void AddResponder(Stream stream)
         {
-            lock (responders) responders.Add(stream);
+            lock (responders)
+            {
+                responders.Add(stream);
+                Flush();
+            }
+        }
+
+        /// <summary>
+        /// Pushes a message on one responder of this client, never on its requester; until a
+        /// responder has connected, pushes wait in order.
+        /// </summary>
+        internal void Push(CommandTypesPb type, IMessage message)
+        {
+            var data = new CommandDataPb { CommandType = type, Parameters = new ParameterContainerPb() };
+            data.Parameters.Parameters[1] = StandInManager.Value(message);
+            lock (responders)
+            {
+                pending.Enqueue(StandInManager.Frame(data));
+                Flush();
+            }
+        }
+
+        private void Flush()
+        {
+            while (pending.Count > 0 && responders.Count > 0)
+            {
+                try
+                {
+                    responders[0].Write(pending.Peek());
+                    pending.Dequeue();
+                }
+                catch (Exception ex) when (ex is IOException || ex is ObjectDisposedException)
+                {
+                    responders.RemoveAt(0);
+                }
+            }
         }
     }
 
@@ -77,11 +113,13 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 throw new ManagerException(ExceptionTypesPb.InvalidLicenseException, "The activation key is not valid.");
             RegisterNoneOtxDiag();
             RegisterDiagCom();
+            RegisterBusMonitoring();
         }
 
         /// <summary>Each area of commands registers its handlers in its own file.</summary>
         partial void RegisterNoneOtxDiag();
         partial void RegisterDiagCom();
+        partial void RegisterBusMonitoring();
 
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
