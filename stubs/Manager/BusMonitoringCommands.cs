@@ -31,7 +31,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             handlers[CommandTypesPb.StartBusMonitoring] = (s, c) =>
             {
                 var request = Request(c, StartBusMonitoringPb.Parser);
-                var comInterface = request.ComInterface == null ? vehicle.ComInterfaces[0] : vehicle.Interface(request.ComInterface.ShortName);
+                var comInterface = request.ComInterface == null ? DefaultInterface(s) : vehicle.Interface(request.ComInterface.ShortName);
                 if (request.InterfaceResource != "" && !comInterface.Resources.Contains(request.InterfaceResource))
                     throw new ManagerException(ExceptionTypesPb.BusMonitoringException, $"{comInterface.ShortName} has no resource '{request.InterfaceResource}'.");
                 var monitor = new BusMonitor

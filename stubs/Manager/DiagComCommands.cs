@@ -62,7 +62,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             handlers[CommandTypesPb.GetComChannel] = (s, c) =>
             {
                 var request = Request(c, GetComChannelPb.Parser);
-                return Value(OpenComChannel(request.Identifier, request.EcuVariantName, request.PerformVariantSelection, ChannelState.Online).ToPb());
+                return Value(OpenComChannel(request.Identifier, request.EcuVariantName, request.PerformVariantSelection, ChannelState.Online, DefaultInterface(s)).ToPb());
             };
             handlers[CommandTypesPb.CreateDiagServiceByName] = (s, c) =>
             {
@@ -233,7 +233,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             handlers[CommandTypesPb.CreateComChannel] = (s, c) =>
             {
                 var request = Request(c, CreateComChannelPb.Parser);
-                return Value(OpenComChannel(request.Identifier, request.EcuVariantName, false, ChannelState.Created).ToPb());
+                return Value(OpenComChannel(request.Identifier, request.EcuVariantName, false, ChannelState.Created, DefaultInterface(s)).ToPb());
             };
             handlers[CommandTypesPb.StartCommunication] = (s, c) =>
             {
@@ -262,14 +262,14 @@ namespace TeltaTix.OtxDiagManager.StandIn
             };
         }
 
-        internal ComChannelInstance OpenComChannel(string identifier, string variant, bool selectVariant, ChannelState state)
+        internal ComChannelInstance OpenComChannel(string identifier, string variant, bool selectVariant, ChannelState state, ComInterface comInterface)
         {
             var ecu = vehicle.Ecu(identifier);
             if (variant != "" && !ecu.Variants.Contains(variant))
                 throw new ManagerException(ExceptionTypesPb.UnknownComChannelException, $"{identifier} has no variant '{variant}'.");
             var channel = new ComChannelInstance
             {
-                Handle = ++nextHandle, Ecu = ecu, State = state, Interface = vehicle.ComInterfaces[0], ComParameters = new Dictionary<string, DValuePb>(ecu.ComParameters),
+                Handle = ++nextHandle, Ecu = ecu, State = state, Interface = comInterface, ComParameters = new Dictionary<string, DValuePb>(ecu.ComParameters),
                 Variant = selectVariant ? ecu.InstalledVariant : variant == "" ? ecu.BaseVariant : variant
             };
             comChannels[channel.Handle] = channel;

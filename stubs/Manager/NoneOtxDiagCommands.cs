@@ -59,7 +59,12 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 StateOf(s).Logging = null;
                 return null;
             };
-            handlers[CommandTypesPb.DeselectProject] = (s, c) => null;
+            handlers[CommandTypesPb.DeselectProject] = (s, c) =>
+            {
+                activeProject = null;
+                activeVehicleInformation = "";
+                return null;
+            };
             handlers[CommandTypesPb.ReleaseDiagService] = (s, c) =>
             {
                 ReleaseDiagService(DiagService(Request(c, ReleaseDiagServicePb.Parser).DiagService));

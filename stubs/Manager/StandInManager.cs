@@ -114,12 +114,16 @@ namespace TeltaTix.OtxDiagManager.StandIn
             RegisterNoneOtxDiag();
             RegisterDiagCom();
             RegisterBusMonitoring();
+            RegisterComInterface();
+            RegisterDiagConfiguration();
         }
 
         /// <summary>Each area of commands registers its handlers in its own file.</summary>
         partial void RegisterNoneOtxDiag();
         partial void RegisterDiagCom();
         partial void RegisterBusMonitoring();
+        partial void RegisterComInterface();
+        partial void RegisterDiagConfiguration();
 
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
