@@ -160,6 +160,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             powertrain.ComParameters["CP_CanFuncReqId"] = DbParameter.Number(0x7DF);
             powertrain.DiagServices.AddRange(engine.DiagServices.Where(s => s.Semantic != "DATA-WRITE"));
             Ecus.AddRange(new[] { engine, gearbox, powertrain });
+            AddGatewayAndConfiguration(engine, gearbox);
         }
 
         public DbEcu Ecu(string identifier)
@@ -251,4 +252,131 @@ namespace TeltaTix.OtxDiagManager.StandIn
             };
         }
     }
+
+    #region Gateway and ECU configuration (VehicleInfo, EcuConfiguration)
+
+    /// <summary>A gateway ECU, its mode (numbered as the client's OtxGatewayModes) and the ECUs behind it.</summary>
+    internal class DbGateway
+    {
+        public const int NoGateway = 0, Transparent = 1, Visible = 2;
+
+        public DbEcu Ecu { get; set; }
+        public int Mode { get; set; }
+        public List<DbEcu> Behind { get; } = new List<DbEcu>();
+    }
+
+    /// <summary>One choice for a configuration record: the bytes that writing it puts in the ECU.</summary>
+    internal class DbDataRecord
+    {
+        public const int ObjectType = 3477;
+
+        public string ShortName { get; set; }
+        public string LongName { get; set; }
+        public string DataId { get; set; }
+        public string Key { get; set; }
+        public byte[] Data { get; set; }
+    }
+
+    /// <summary>A configuration record: the data identifier it lives at, its data records and option items.</summary>
+    internal class DbConfigurationRecord
+    {
+        public const int ObjectType = 3474;
+
+        public string ShortName { get; set; }
+        public string LongName { get; set; }
+        public int DataIdentifier { get; set; }
+        public List<DbDataRecord> DataRecords { get; } = new List<DbDataRecord>();
+        public List<DDbOptionItemPb> OptionItems { get; } = new List<DDbOptionItemPb>();
+    }
+
+    /// <summary>The configuration data of an ECU.</summary>
+    internal class DbConfigurationData
+    {
+        public const int ObjectType = 3568;
+
+        public string ShortName { get; set; }
+        public string LongName { get; set; }
+        public DbEcu Ecu { get; set; }
+        public List<DbConfigurationRecord> Records { get; } = new List<DbConfigurationRecord>();
+    }
+
+    internal partial class Vehicle
+    {
+        public List<DbGateway> Gateways { get; } = new List<DbGateway>();
+        public List<DbConfigurationData> ConfigurationDatas { get; } = new List<DbConfigurationData>();
+
+        /// <summary>A gateway in front of the two ECUs, and a coding record in each ECU.</summary>
+        private void AddGatewayAndConfiguration(DbEcu engine, DbEcu gearbox)
+        {
+            var gateway = Ecu("Gateway", "Central gateway", 0x710, "Gateway_V1");
+            Ecus.Add(gateway);
+            Gateways.Add(new DbGateway { Ecu = gateway, Mode = DbGateway.Visible, Behind = { engine, gearbox } });
+
+            engine.Data[0x0600] = new byte[] { 0x01, 0x10 };
+            ConfigurationDatas.Add(new DbConfigurationData
+            {
+                ShortName = "CD_EngineControl", LongName = "Engine control coding", Ecu = engine,
+                Records =
+                {
+                    new DbConfigurationRecord
+                    {
+                        ShortName = "VariantCoding", LongName = "Variant coding", DataIdentifier = 0x0600,
+                        DataRecords = { DataRecord("Coding_EU", "1", "EU", 0x01, 0x10), DataRecord("Coding_US", "2", "US", 0x02, 0x20) },
+                        OptionItems =
+                        {
+                            OptionItem("Market", 0, "", "DISABLED", ("1", "Europe"), ("2", "USA")),
+                            OptionItem("IdleSpeedOffset", 1, "rpm", "WRITABLE", ("16", "Standard"), ("32", "Raised"))
+                        }
+                    }
+                }
+            });
+            gearbox.Data[0x0610] = new byte[] { 0x01 };
+            ConfigurationDatas.Add(new DbConfigurationData
+            {
+                ShortName = "CD_GearboxControl", LongName = "Gearbox control coding", Ecu = gearbox,
+                Records =
+                {
+                    new DbConfigurationRecord
+                    {
+                        ShortName = "ShiftCoding", LongName = "Shift coding", DataIdentifier = 0x0610,
+                        DataRecords = { DataRecord("Shift_Comfort", "1", "C", 0x01), DataRecord("Shift_Sport", "2", "S", 0x02) },
+                        OptionItems = { OptionItem("ShiftMode", 0, "", "WRITABLE", ("1", "Comfort"), ("2", "Sport")) }
+                    }
+                }
+            });
+        }
+
+        private static DbDataRecord DataRecord(string shortName, string dataId, string key, params byte[] data)
+        {
+            return new DbDataRecord { ShortName = shortName, LongName = shortName.Replace('_', ' '), DataId = dataId, Key = key, Data = data };
+        }
+
+        /// <summary>A one-byte option item; its values are also a text table unless it has a unit.</summary>
+        private static DDbOptionItemPb OptionItem(string shortName, int bytePosition, string unit, string writeAudience,
+            params (string Value, string Meaning)[] values)
+        {
+            var item = new DDbOptionItemPb
+            {
+                ShortName = shortName, LongName = shortName, ObjectType = 3483, BytePosition = bytePosition, BitLength = 8,
+                DataType = (int)DMcdDataTypes.AUint8, UnitAsString = unit, PhysicalDefaultValueAsString = values[0].Value,
+                ReadAudienceState = "READABLE", WriteAudienceState = writeAudience,
+                Interval = new DIntervalPb { LowerLimit = "0", LowerLimitType = "CLOSED", UpperLimit = "255", UpperLimitType = "CLOSED" }
+            };
+            foreach (var (value, meaning) in values)
+            {
+                item.DbItemValues.Add(new DDbItemValuePb { Key = meaning.ToUpperInvariant(), Meaning = meaning, PhysicalConstantValueAsString = value });
+                if (unit == "")
+                {
+                    item.TextTableElements.Add(new DTextTableElementPb
+                    {
+                        LongName = meaning,
+                        Interval = new DIntervalPb { LowerLimit = value, LowerLimitType = "CLOSED", UpperLimit = value, UpperLimitType = "CLOSED" }
+                    });
+                }
+            }
+            return item;
+        }
+    }
+
+    #endregion
 }
