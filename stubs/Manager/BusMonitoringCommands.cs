@@ -36,7 +36,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
                     throw new ManagerException(ExceptionTypesPb.BusMonitoringException, $"{comInterface.ShortName} has no resource '{request.InterfaceResource}'.");
                 var monitor = new BusMonitor
                 {
-                    Handle = ++nextHandle, Owner = s, Interface = comInterface, Addresses = new HashSet<long>(request.Addresses),
+                    Handle = NewHandle(), Owner = s, Interface = comInterface, Addresses = new HashSet<long>(request.Addresses),
                     Mode = request.Mode, Target = request.Target
                 };
                 busMonitors[monitor.Handle] = monitor;

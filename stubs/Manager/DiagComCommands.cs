@@ -55,7 +55,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
         private readonly Dictionary<long, ComChannelInstance> comChannels = new Dictionary<long, ComChannelInstance>();
         private readonly Dictionary<long, DiagServiceInstance> diagServices = new Dictionary<long, DiagServiceInstance>();
         private readonly Dictionary<long, DResultPb> results = new Dictionary<long, DResultPb>();
-        private long nextHandle;
+        private static long nextHandle;
 
         partial void RegisterDiagCom()
         {
@@ -262,6 +262,12 @@ namespace TeltaTix.OtxDiagManager.StandIn
             };
         }
 
+        /// <summary>
+        /// A new handle, unique in the process: the client caches results by handle in static maps,
+        /// also when tests start several stand-ins.
+        /// </summary>
+        internal static long NewHandle() => Interlocked.Increment(ref nextHandle);
+
         internal ComChannelInstance OpenComChannel(string identifier, string variant, bool selectVariant, ChannelState state, ComInterface comInterface)
         {
             var ecu = vehicle.Ecu(identifier);
@@ -269,7 +275,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 throw new ManagerException(ExceptionTypesPb.UnknownComChannelException, $"{identifier} has no variant '{variant}'.");
             var channel = new ComChannelInstance
             {
-                Handle = ++nextHandle, Ecu = ecu, State = state, Interface = comInterface, ComParameters = new Dictionary<string, DValuePb>(ecu.ComParameters),
+                Handle = NewHandle(), Ecu = ecu, State = state, Interface = comInterface, ComParameters = new Dictionary<string, DValuePb>(ecu.ComParameters),
                 Variant = selectVariant ? ecu.InstalledVariant : variant == "" ? ecu.BaseVariant : variant
             };
             comChannels[channel.Handle] = channel;
@@ -292,7 +298,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
 
         private DiagServiceInstance CreateDiagService(ComChannelInstance channel, DbDiagService service)
         {
-            var created = new DiagServiceInstance { Handle = ++nextHandle, Channel = channel, Service = service };
+            var created = new DiagServiceInstance { Handle = NewHandle(), Channel = channel, Service = service };
             diagServices[created.Handle] = created;
             return created;
         }
@@ -340,7 +346,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
         /// </summary>
         internal DResultPb Execute(ComChannelInstance channel, DiagServiceInstance service, byte[] request, bool suppressPositiveResponse)
         {
-            var result = new DResultPb { Handle = ++nextHandle, ServiceShortName = service?.Service.ShortName ?? "", Responses = new DResponseCollectionPb() };
+            var result = new DResultPb { Handle = NewHandle(), ServiceShortName = service?.Service.ShortName ?? "", Responses = new DResponseCollectionPb() };
             if (service != null) result.DiagService = service.ToPb();
             foreach (var ecu in Answering(channel))
             {

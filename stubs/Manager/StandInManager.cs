@@ -116,6 +116,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             RegisterBusMonitoring();
             RegisterComInterface();
             RegisterDiagConfiguration();
+            RegisterEcuConfiguration();
         }
 
         /// <summary>Each area of commands registers its handlers in its own file.</summary>
@@ -124,6 +125,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
         partial void RegisterBusMonitoring();
         partial void RegisterComInterface();
         partial void RegisterDiagConfiguration();
+        partial void RegisterEcuConfiguration();
 
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
