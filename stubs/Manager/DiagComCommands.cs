@@ -355,15 +355,20 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 var dbService = service?.Service ?? ecu.DiagServices.FirstOrDefault(d => d.ServiceId == request.FirstOrDefault());
                 result.Responses.Items.Add(Response(result, ecu, dbService, pdu));
             }
+            SetResultState(result);
+            results[result.Handle] = result;
+            Monitor(channel, request, result.Responses.Items);
+            return result;
+        }
+
+        internal static void SetResultState(DResultPb result)
+        {
             int negative = result.Responses.Items.Count(r => r.ResponseState != (int)DSpecialResponseStates.Positive);
             result.ResultState = new DResultStatePb
             {
                 ExecutionState = (int)(negative == 0 ? DSpecialResultStates.AllPositive
                     : negative == result.Responses.Items.Count ? DSpecialResultStates.AllNegative : DSpecialResultStates.Negative)
             };
-            results[result.Handle] = result;
-            Monitor(channel, request, result.Responses.Items);
-            return result;
         }
 
         private static DResponsePb Response(DResultPb result, DbEcu ecu, DbDiagService service, byte[] pdu)
@@ -419,7 +424,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
         /// The parameters directly in a container: a request's parameters with their values, a
         /// response's top-level parameters, or the children of a response parameter.
         /// </summary>
-        private List<DParameterPb> ParametersOf(DParameterContainerPb container)
+        internal List<DParameterPb> ParametersOf(DParameterContainerPb container)
         {
             string prefix = "";
             if (container?.KindCase == DParameterContainerPb.KindOneofCase.Parameter)
@@ -435,17 +440,22 @@ namespace TeltaTix.OtxDiagManager.StandIn
             }
             else if (container?.KindCase == DParameterContainerPb.KindOneofCase.Response)
             {
-                var response = results.TryGetValue(container.Response.Result?.Handle ?? 0, out var result)
-                    ? result.Responses.Items.FirstOrDefault(r => r.ShortName == container.Response.ShortName && r.ComChannelIdentifier == container.Response.ComChannelIdentifier)
-                    : null;
-                all = (response ?? throw new ManagerException(ExceptionTypesPb.UnknownResponseException, $"The response '{container.Response.ShortName}' is unknown."))
-                    .ResponseParameters.Items.Select(p => p.Parent);
+                all = StoredResponse(container.Response).ResponseParameters.Items.Select(p => p.Parent);
             }
             else
             {
                 throw new ManagerException(ExceptionTypesPb.InvalidReferenceException, "The parameter container is neither a request nor a response.");
             }
             return all.Where(p => p.Path.StartsWith(prefix) && p.Path.IndexOf('.', prefix.Length) < 0).ToList();
+        }
+
+        /// <summary>The response kept in its result, found by the result's handle, its name and ECU.</summary>
+        internal DResponsePb StoredResponse(DResponsePb response)
+        {
+            var stored = results.TryGetValue(response.Result?.Handle ?? 0, out var result)
+                ? result.Responses.Items.FirstOrDefault(r => r.ShortName == response.ShortName && r.ComChannelIdentifier == response.ComChannelIdentifier)
+                : null;
+            return stored ?? throw new ManagerException(ExceptionTypesPb.UnknownResponseException, $"The response '{response.ShortName}' is unknown.");
         }
 
         private DiagServiceInstance RequestOwner(DParameterContainerPb owner)

@@ -117,6 +117,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             RegisterComInterface();
             RegisterDiagConfiguration();
             RegisterEcuConfiguration();
+            RegisterJob();
         }
 
         /// <summary>Each area of commands registers its handlers in its own file.</summary>
@@ -126,6 +127,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
         partial void RegisterComInterface();
         partial void RegisterDiagConfiguration();
         partial void RegisterEcuConfiguration();
+        partial void RegisterJob();
 
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
