@@ -12,7 +12,7 @@ using TeltaTix.OtxDiagManager.Common;
 namespace TeltaTix.OtxDiagManager.StandIn
 {
     /// <summary>A parameter of a request or response and the bytes it takes in the PDU.</summary>
-    internal class DbParameter
+    internal partial class DbParameter
     {
         public const int Value = 28673, CodedConst = 28675;
 
@@ -64,7 +64,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
     }
 
     /// <summary>A diag service: its request and its positive response, both as parameters.</summary>
-    internal class DbDiagService
+    internal partial class DbDiagService
     {
         public string ShortName { get; set; }
         public string LongName { get; set; }
@@ -79,7 +79,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
     /// An ECU behind a com channel (or a functional group of ECUs), its variants, com parameters,
     /// diag services and the data it holds.
     /// </summary>
-    internal class DbEcu
+    internal partial class DbEcu
     {
         public string Identifier { get; set; }
         public string LongName { get; set; }
@@ -160,6 +160,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             powertrain.ComParameters["CP_CanFuncReqId"] = DbParameter.Number(0x7DF);
             powertrain.DiagServices.AddRange(engine.DiagServices.Where(s => s.Semantic != "DATA-WRITE"));
             Ecus.AddRange(new[] { engine, gearbox, powertrain });
+            AddBrowsingData(engine, gearbox);
         }
 
         public DbEcu Ecu(string identifier)
@@ -250,5 +251,247 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 }
             };
         }
+    }
+
+    // ---- Database browsing (DiagDataBrowsing, DiagDataBrowsingPlus): the kinds only browsing reads ----
+
+    /// <summary>Who may use a diag service or parameter: its audience states and additional audiences.</summary>
+    internal class DbAudience
+    {
+        public static readonly DbAudience Everyone = new DbAudience { States = { "AfterMarket", "AfterSales", "Development", "Manufacturing", "Supplier" } };
+        public static readonly DbAudience Factory = new DbAudience
+        {
+            States = { "Development", "Manufacturing" }, Enabled = { "EndOfLine" }, Disabled = { "Workshop" }
+        };
+
+        public List<string> States { get; } = new List<string>();
+        public List<string> Enabled { get; } = new List<string>();
+        public List<string> Disabled { get; } = new List<string>();
+    }
+
+    /// <summary>A special data group: a caption and its elements, content by semantic.</summary>
+    internal class DbSpecialDataGroup
+    {
+        public string Caption { get; set; }
+        public string Semantic { get; set; }
+        public Dictionary<string, string> Elements { get; } = new Dictionary<string, string>();
+
+        public static List<DbSpecialDataGroup> One(string caption, string semantic, params (string Semantic, string Content)[] elements)
+        {
+            var group = new DbSpecialDataGroup { Caption = caption, Semantic = semantic };
+            foreach (var element in elements) group.Elements[element.Semantic] = element.Content;
+            return new List<DbSpecialDataGroup> { group };
+        }
+    }
+
+    /// <summary>Valid values from Lower to Upper, both included.</summary>
+    internal record DbInterval(string Lower, string Upper);
+
+    /// <summary>The text that a text table shows for the internal values in its interval.</summary>
+    internal record DbTextTableElement(string LongName, DbInterval Interval);
+
+    internal partial class DbParameter
+    {
+        public const int TableKey = 28681, TableStruct = 28688;
+
+        public int Radix { get; set; } = 10;
+        public int DecimalPlaces { get; set; }
+        public List<DbInterval> InternalIntervals { get; } = new List<DbInterval>();
+        public List<DbInterval> PhysicalIntervals { get; } = new List<DbInterval>();
+        public List<DbTextTableElement> TextTable { get; } = new List<DbTextTableElement>();
+        public List<DbSpecialDataGroup> SpecialData { get; set; } = new List<DbSpecialDataGroup>();
+        public DbAudience Audience { get; set; } = DbAudience.Everyone;
+    }
+
+    internal partial class DbDiagService
+    {
+        public DbAudience Audience { get; set; } = DbAudience.Everyone;
+        /// <summary>Special data of the service, its request and its responses, by their short names.</summary>
+        public Dictionary<string, List<DbSpecialDataGroup>> SpecialData { get; } = new Dictionary<string, List<DbSpecialDataGroup>>();
+        /// <summary>The ECU states the service needs, by the semantic of their state chart.</summary>
+        public Dictionary<string, List<string>> PreConditions { get; } = new Dictionary<string, List<string>>();
+        public bool ApiExecutable { get; set; } = true;
+        /// <summary>Reading services and tester present may be repeated.</summary>
+        public bool Repetitive => Semantic == "DATA-READ" || ServiceId == 0x3E;
+        public string[] FunctionalClasses => Semantic == "DATA-READ" ? new[] { "Identification", "Measurement" }
+            : Semantic == "DATA-WRITE" ? new[] { "Coding" } : new[] { "Communication" };
+    }
+
+    /// <summary>A diagnostic trouble code with its special data.</summary>
+    internal class DbTroubleCode
+    {
+        public int Code { get; set; }
+        public string Text { get; set; }
+        public int Level { get; set; }
+        public List<DbSpecialDataGroup> SpecialData { get; set; }
+
+        /// <summary>The code as shown: P, C, B or U from its top two bits, then four hex digits.</summary>
+        public string Display => "PCBU"[Code >> 14 & 3] + (Code & 0x3FFF).ToString("X4");
+    }
+
+    internal class DbFaultMemory
+    {
+        public string ShortName { get; set; }
+        public string LongName { get; set; }
+        public List<DbTroubleCode> TroubleCodes { get; } = new List<DbTroubleCode>();
+    }
+
+    /// <summary>Environment data stored with every trouble code (common) or with one code (specific).</summary>
+    internal class DbEnvDataDesc
+    {
+        public string ShortName { get; set; }
+        public string LongName { get; set; }
+        public List<DbParameter> Common { get; } = new List<DbParameter>();
+        public Dictionary<int, List<DbParameter>> Specific { get; } = new Dictionary<int, List<DbParameter>>();
+    }
+
+    /// <summary>A table: rows by key; a request parameter (Key) selects the row, a structure parameter follows it.</summary>
+    internal class DbTable
+    {
+        public string ShortName { get; set; }
+        public string LongName { get; set; }
+        public string Semantic { get; set; }
+        public string Key { get; set; }
+        public string Structure { get; set; }
+        public Dictionary<string, DbParameter> Rows { get; } = new Dictionary<string, DbParameter>();
+        public List<DbSpecialDataGroup> SpecialData { get; set; }
+    }
+
+    /// <summary>A response parameter of a diag service and the value it must have.</summary>
+    internal record DbMatchingParameter(string Service, string Path, string Expected);
+
+    /// <summary>A part of an ECU: the services, table rows, trouble codes and environment data that concern it.</summary>
+    internal class DbSubComponent
+    {
+        public string ShortName { get; set; }
+        public string LongName { get; set; }
+        public string Semantic { get; set; }
+        public List<string> Services { get; } = new List<string>();
+        /// <summary>The part is there when all matching parameters of one pattern match.</summary>
+        public List<List<DbMatchingParameter>> Patterns { get; } = new List<List<DbMatchingParameter>>();
+        public List<string> TableRows { get; } = new List<string>();
+        public List<int> TroubleCodes { get; } = new List<int>();
+        public List<string> EnvDataDescs { get; } = new List<string>();
+    }
+
+    internal partial class DbEcu
+    {
+        public string ProtocolType { get; set; } = "ISO_15765_3_on_ISO_15765_2";
+        public List<DbFaultMemory> FaultMemories { get; } = new List<DbFaultMemory>();
+        public List<DbEnvDataDesc> EnvDataDescs { get; } = new List<DbEnvDataDesc>();
+        public List<DbTable> Tables { get; } = new List<DbTable>();
+        public List<DbSubComponent> SubComponents { get; } = new List<DbSubComponent>();
+    }
+
+    internal partial class Vehicle
+    {
+        /// <summary>The data records of the data identifiers: the rows of each ECU's identifier table.</summary>
+        private static readonly Dictionary<int, DbParameter> Records = new Dictionary<int, DbParameter>
+        {
+            [0xF190] = new DbParameter { ShortName = "VIN", DataType = DMcdDataTypes.AAsciistring, Length = 17 },
+            [0xF195] = new DbParameter { ShortName = "SoftwareVersion", DataType = DMcdDataTypes.AAsciistring, Length = 4 },
+            [0x0100] = new DbParameter
+            {
+                ShortName = "EngineSpeed", DataType = DMcdDataTypes.AUint16, Length = 2, Unit = "1/min", PhysicalIntervals = { new DbInterval("0", "8000") },
+                SpecialData = DbSpecialDataGroup.One("Signal", "SIGNAL", ("SOURCE", "Crankshaft position sensor"))
+            }
+        };
+
+        private void AddBrowsingData(DbEcu engine, DbEcu gearbox)
+        {
+            foreach (var parameter in Ecus.SelectMany(e => e.DiagServices).SelectMany(s => s.Request.Concat(s.Response)).Distinct())
+            {
+                switch (parameter.ShortName)
+                {
+                    case "SessionType":
+                        Enumerate(parameter, "DefaultSession", "ProgrammingSession", "ExtendedSession");
+                        break;
+                    case "ResetType":
+                        Enumerate(parameter, "HardReset", "KeyOffOnReset", "SoftReset");
+                        break;
+                    case "P2Max":
+                        parameter.PhysicalIntervals.Add(new DbInterval("0", "65535"));
+                        break;
+                    case "DataIdentifier":
+                        parameter.ParameterType = DbParameter.TableKey;
+                        parameter.Radix = 16;
+                        break;
+                    case "DataRecord":
+                        parameter.ParameterType = DbParameter.TableStruct;
+                        break;
+                }
+            }
+            foreach (var service in Ecus.SelectMany(e => e.DiagServices).Distinct())
+            {
+                if (service.Semantic == "DATA-WRITE")
+                {
+                    service.Audience = DbAudience.Factory;
+                    service.PreConditions["SESSION"] = new List<string> { "ProgrammingSession", "ExtendedSession" };
+                }
+                if (service.Semantic == "DATA-READ")
+                {
+                    service.SpecialData[service.ShortName] = DbSpecialDataGroup.One("Standard", "STANDARD", ("DOCUMENT", "ISO 14229-1"));
+                    service.SpecialData["PR_" + service.ShortName] = DbSpecialDataGroup.One("Length", "LENGTH", ("DATA-RECORD", "by identifier"));
+                }
+            }
+            foreach (var ecu in new[] { engine, gearbox })
+            {
+                var table = new DbTable
+                {
+                    ShortName = "TAB_DataIdentifiers", LongName = "Data identifiers", Semantic = "DATA-IDS", Key = "DataIdentifier", Structure = "DataRecord",
+                    SpecialData = DbSpecialDataGroup.One("Standard", "STANDARD", ("DOCUMENT", "ISO 14229-1 Annex C"))
+                };
+                foreach (int did in ecu.Data.Keys)
+                    table.Rows[did.ToString("X4")] = new DbParameter { ShortName = $"DID_{did:X4}", DataType = DMcdDataTypes.TableRow, Children = { Records[did] } };
+                ecu.Tables.Add(table);
+            }
+
+            var environment = new DbEnvDataDesc { ShortName = "EDD_Engine", LongName = "Engine environment data" };
+            environment.Common.Add(Records[0x0100]);
+            environment.Common.Add(new DbParameter
+            {
+                ShortName = "CoolantTemperature", DataType = DMcdDataTypes.AFloat32, Length = 4, Unit = "°C", DecimalPlaces = 1,
+                PhysicalIntervals = { new DbInterval("-40", "150") }
+            });
+            environment.Specific[0x0101] = new List<DbParameter>
+            {
+                new DbParameter { ShortName = "AirMass", DataType = DMcdDataTypes.AFloat32, Length = 4, Unit = "kg/h", DecimalPlaces = 2 }
+            };
+            engine.EnvDataDescs.Add(environment);
+            engine.FaultMemories.Add(new DbFaultMemory
+            {
+                ShortName = "FM_Engine", LongName = "Engine fault memory",
+                TroubleCodes =
+                {
+                    TroubleCode(0x0101, "Mass air flow circuit range/performance", 2, "Signal implausible", "Check the air flow sensor"),
+                    TroubleCode(0x0335, "Crankshaft position sensor A circuit", 1, "No signal", "Check the sensor wiring"),
+                    TroubleCode(0xC100, "Lost communication with ECM/PCM", 3, "Timeout", "Check the CAN bus")
+                }
+            });
+            gearbox.FaultMemories.Add(new DbFaultMemory
+            {
+                ShortName = "FM_Gearbox", LongName = "Gearbox fault memory",
+                TroubleCodes = { TroubleCode(0x0700, "Transmission control system malfunction", 2, "Limp home", "Read the gearbox fault memory") }
+            });
+            engine.SubComponents.Add(new DbSubComponent
+            {
+                ShortName = "SC_SpeedSensor", LongName = "Engine speed sensor", Semantic = "SENSOR", Services = { "ReadDataByIdentifier" },
+                Patterns = { new List<DbMatchingParameter> { new DbMatchingParameter("ReadDataByIdentifier", "DataIdentifier", "256") } },
+                TableRows = { "0100" }, TroubleCodes = { 0x0335 }, EnvDataDescs = { "EDD_Engine" }
+            });
+        }
+
+        /// <summary>A text table of the values 1, 2, ... and the interval they span.</summary>
+        private static void Enumerate(DbParameter parameter, params string[] names)
+        {
+            for (int i = 0; i < names.Length; i++)
+                parameter.TextTable.Add(new DbTextTableElement(names[i], new DbInterval($"{i + 1}", $"{i + 1}")));
+            parameter.InternalIntervals.Add(new DbInterval("1", $"{names.Length}"));
+        }
+
+        private static DbTroubleCode TroubleCode(int code, string text, int level, string symptom, string repair) => new DbTroubleCode
+        {
+            Code = code, Text = text, Level = level, SpecialData = DbSpecialDataGroup.One("Repair", "REPAIR", ("SYMPTOM", symptom), ("REPAIR-HINT", repair))
+        };
     }
 }
