@@ -118,6 +118,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             RegisterDiagConfiguration();
             RegisterEcuConfiguration();
             RegisterJob();
+            RegisterDiagDataBrowsing();
         }
 
         /// <summary>Each area of commands registers its handlers in its own file.</summary>
@@ -128,6 +129,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
         partial void RegisterDiagConfiguration();
         partial void RegisterEcuConfiguration();
         partial void RegisterJob();
+        partial void RegisterDiagDataBrowsing();
 
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
