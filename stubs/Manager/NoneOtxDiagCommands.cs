@@ -64,12 +64,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             handlers[CommandTypesPb.ReleaseDiagService] = (s, c) => null;
             handlers[CommandTypesPb.ReleaseMonitoring] = (s, c) => null;
             handlers[CommandTypesPb.GetDbEcuMemOfFlashSession] = (s, c) =>
-            {
-                var name = Request(c, GetDbEcuMemOfFlashSessionPb.Parser).FlashSessionName;
-                if (!vehicle.FlashSessions.TryGetValue(name, out var ecuMem))
-                    throw new ManagerException(ExceptionTypesPb.FlashPlusException, $"The flash session '{name}' is unknown.");
-                return Value(ecuMem);
-            };
+                Value(vehicle.FlashSession(Request(c, GetDbEcuMemOfFlashSessionPb.Parser).FlashSessionName).EcuMem);
             handlers[CommandTypesPb.GetDiagRuntimeSystemVersion] = (s, c) => Value(vehicle.RuntimeVersion);
             handlers[CommandTypesPb.GetInterfaceFirmwareVersion] = (s, c) =>
                 Value(vehicle.Interface(Request(c, GetInterfaceFirmwareVersionPb.Parser).InterfaceShortName).FirmwareVersion);

@@ -77,11 +77,13 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 throw new ManagerException(ExceptionTypesPb.InvalidLicenseException, "The activation key is not valid.");
             RegisterNoneOtxDiag();
             RegisterDiagCom();
+            RegisterFlash();
         }
 
         /// <summary>Each area of commands registers its handlers in its own file.</summary>
         partial void RegisterNoneOtxDiag();
         partial void RegisterDiagCom();
+        partial void RegisterFlash();
 
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
