@@ -225,11 +225,6 @@ namespace TeltaTix.OtxDiagManager.StandIn
             });
         }
 
-        private void Serve<T>(CommandTypesPb type, MessageParser<T> parser, Func<T, ParameterValuePb> answer) where T : IMessage<T>
-        {
-            handlers[type] = (s, c) => answer(Request(c, parser));
-        }
-
         private static ParameterValuePb Messages(IEnumerable<IMessage> items) => List(items.Select(i => Value(i)));
 
         private static ParameterValuePb Parameters(IEnumerable<DbParameter> parameters) => Messages(parameters.Select(ParameterPb));

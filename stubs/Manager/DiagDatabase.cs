@@ -315,6 +315,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
         private void AddGatewayAndConfiguration(DbEcu engine, DbEcu gearbox)
         {
             var gateway = Ecu("Gateway", "Central gateway", 0x710, "Gateway_V1");
+            gateway.Data[0xF195] = Encoding.ASCII.GetBytes("2211");
             Ecus.Add(gateway);
             Gateways.Add(new DbGateway { Ecu = gateway, Mode = DbGateway.Visible, Behind = { engine, gearbox } });
 

@@ -119,6 +119,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
             RegisterEcuConfiguration();
             RegisterJob();
             RegisterDiagDataBrowsing();
+            RegisterFlash();
         }
 
         /// <summary>Each area of commands registers its handlers in its own file.</summary>
@@ -130,6 +131,7 @@ namespace TeltaTix.OtxDiagManager.StandIn
         partial void RegisterEcuConfiguration();
         partial void RegisterJob();
         partial void RegisterDiagDataBrowsing();
+        partial void RegisterFlash();
 
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
@@ -334,6 +336,12 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 if (b < 0x80) return true;
             }
             return false;
+        }
+
+        /// <summary>Serves a command whose answer needs only its request message.</summary>
+        private void Serve<T>(CommandTypesPb type, MessageParser<T> parser, Func<T, ParameterValuePb> answer) where T : IMessage<T>
+        {
+            handlers[type] = (s, c) => answer(Request(c, parser));
         }
 
         #region Values
