@@ -2,7 +2,6 @@ using System.Linq;
 
 using Xunit;
 
-using TeltaTix.OtxDiagManager.Common;
 using TeltaTix.OtxDiagManager.OtxDiagApi;
 using TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes;
 
@@ -18,9 +17,9 @@ namespace TeltaTix.OtxDiagManager.Tests
         }
 
         /// <summary>A database com channel as the database browsing hands it out.</summary>
-        private static IOtxDbComChannel DbComChannel(string identifier)
+        private IOtxDbComChannel DbComChannel(string identifier)
         {
-            return Pb2ApiTypeConverter.DbComChannelConverter(new DDbComChannelPb { Identifier = identifier, UniqueObjectIdentifier = identifier });
+            return OtxDiagFactory.CreateSocketOtxDiag(fixture.Port).DiagDataBrowsingPlus.GetDbComChannel(identifier);
         }
 
         [Fact]
