@@ -98,7 +98,6 @@ namespace TeltaTix.OtxDiagManager.StandIn
             Serve(CommandTypesPb.IsLateBound, IsLateBoundPb.Parser, r => Value(Block(r.Session, r.Block).LateBound));
         }
 
-        /// <summary>Registers a handler that answers from the request message alone.</summary>
         private DbFlashSession FlashSession(DFlashSessionPb session) => vehicle.FlashSession(session?.ShortName);
 
         private DbFlashBlock Block(DFlashSessionPb session, double block) =>
