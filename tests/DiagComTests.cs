@@ -1,9 +1,12 @@
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 
 using Xunit;
 
+using TeltaTix.OtxDiagManager.Common;
 using TeltaTix.OtxDiagManager.OtxDiagApi;
 using TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes;
 
@@ -48,6 +51,14 @@ namespace TeltaTix.OtxDiagManager.Tests
             Assert.Empty(diagCom.GetAllResults(service));
             var closed = Assert.Throws<DiagRuntimeException>(() => diagCom.ExecuteDiagService(service));
             Assert.Equal(OtxExceptionType.InvalidReferenceException, closed.ExceptionType);
+        }
+
+        [Fact]
+        public void CommandsCreatedOnSeveralThreadsGetDistinctIds()
+        {
+            var ids = new ConcurrentBag<int>();
+            Parallel.For(0, 100000, i => ids.Add(Helper.CreateCommand(null, CommandTypesPb.GetComChannelState).Data.CommandId));
+            Assert.Equal(ids.Count, ids.Distinct().Count());
         }
 
         [Fact]

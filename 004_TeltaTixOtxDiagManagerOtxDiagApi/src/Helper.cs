@@ -21,10 +21,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         internal static Command CreateCommand(IMessage parameter, CommandTypesPb commandTypes, bool executeAsync = false)
         {
             Command command = new Command();
-            // Ids come from a static counter that starts at 0 on each process start and is not
-            // thread-safe, so concurrent callers can get the same id; after int.MaxValue it wraps
-            // to negative.
-            command.Data.CommandId = current++; // command - id must be unique, stating only by 1 could be a problem with restarting the ECU
+            // Ids come from a static counter that starts at 0 on each process start and is
+            // incremented atomically; after int.MaxValue it wraps to negative.
+            command.Data.CommandId = System.Threading.Interlocked.Increment(ref current) - 1; // command - id must be unique, stating only by 1 could be a problem with restarting the ECU
             command.Data.CommandType = commandTypes;
             command.Data.Parameters = new ParameterContainerPb();
 
