@@ -1,4 +1,4 @@
-// Part of the stand-in Manager (not the real one): the commands of the Non-OTX diagnostics (003).
+// Part of the stand-in Manager (not the real one): the commands of the Non-OTX diagnostics (NoneOtxDiagApi).
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
