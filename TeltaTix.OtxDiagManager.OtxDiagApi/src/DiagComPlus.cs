@@ -48,7 +48,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 // Command type values are cast from plain integers; each method here must send the
                 // number the server expects for its request message.
-                Command cmd = Helper.CreateCommand(request, (CommandTypesPb)300);
+                Command cmd = Helper.CreateCommand(request, CommandTypesPb.CreateComChannel);
                 Result answer = client.Execute(cmd);
 
                 // Ueberpruefe die Antwort des Servers
@@ -56,7 +56,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 // Returns null when the server reports a nonzero result code without failing the
                 // call.
-                if (answer.Data.ResultCode == 0)
+                if (answer.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // response package contains: result + Parameter(0): DComChannelPb:=Identifier + Parameter(1): DComChannelPb:=NewChannelHandle
                     DComChannelPb newComChannel = DComChannelPb.Parser.ParseFrom(answer.Data.Parameters.Parameters[1].ByteValue);
@@ -103,13 +103,13 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // CopyFrom copies the bytes, so the caller may reuse hexRequest after the call.
                 request.HexRequest = Google.Protobuf.ByteString.CopyFrom(hexRequest);
 
-                Command cmd = Helper.CreateCommand(request, (CommandTypesPb)305);
+                Command cmd = Helper.CreateCommand(request, CommandTypesPb.ExecuteHexDiagSeviceFunctional);
                 Result answer = client.Execute(cmd);
 
                 // Ueberpruefe die Antwort des Servers
                 Helper.ThrowIfResultIsNullOrFailed(answer);
 
-                if (answer.Data.ResultCode == 0)
+                if (answer.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // Each map entry is one responder key with its raw response bytes.
                     foreach (KeyValuePair<String, ParameterValuePb> element in answer.Data.Parameters.Parameters[1].MapValue.Values)
@@ -143,13 +143,13 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 GetComChannelStatePb request = new GetComChannelStatePb();
                 request.ComChannel = Api2PbTypeConverter.ComChannelConverter(comChannel);
 
-                Command cmd = Helper.CreateCommand(request, (CommandTypesPb)303);
+                Command cmd = Helper.CreateCommand(request, CommandTypesPb.GetComChannelState);
                 Result answer = client.Execute(cmd);
 
                 // Ueberpruefe die Antwort des Servers
                 Helper.ThrowIfResultIsNullOrFailed(answer);
 
-                if (answer.Data.ResultCode == 0)
+                if (answer.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The integer from the server is cast directly, so a value outside the enum is
                     // passed through unchecked.
@@ -188,13 +188,13 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 GetComParameterListPb request = new GetComParameterListPb();
                 request.ComChannel = Api2PbTypeConverter.ComChannelConverter(comChannel);
 
-                Command cmd = Helper.CreateCommand(request, (CommandTypesPb)304);
+                Command cmd = Helper.CreateCommand(request, CommandTypesPb.GetComParameterList);
                 Result answer = client.Execute(cmd);
 
                 // Ueberpruefe die Antwort des Servers
                 Helper.ThrowIfResultIsNullOrFailed(answer);
 
-                if (answer.Data.ResultCode == 0)
+                if (answer.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb pbStr in answer.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -232,7 +232,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 // No result data is read; a failure is reported only through
                 // ThrowIfResultIsNullOrFailed.
-                Command cmd = Helper.CreateCommand(request, (CommandTypesPb)301);
+                Command cmd = Helper.CreateCommand(request, CommandTypesPb.StartCommunication);
                 Result answer = client.Execute(cmd);
 
                 // Ueberpruefe die Antwort des Servers
@@ -264,7 +264,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 request.ComChannel = Api2PbTypeConverter.ComChannelConverter(comChannel);
 
                 // Stopping does not clear DiagComHelper caches for this channel.
-                Command cmd = Helper.CreateCommand(request, (CommandTypesPb)302);
+                Command cmd = Helper.CreateCommand(request, CommandTypesPb.StopCommunication);
                 Result answer = client.Execute(cmd);
 
                 // Ueberpruefe die Antwort des Servers

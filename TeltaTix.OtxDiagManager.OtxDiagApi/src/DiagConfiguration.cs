@@ -28,12 +28,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             try
             {
                 // The request body is null because this command takes no arguments.
-                Command cmd = Helper.CreateCommand(null, (CommandTypesPb)1003);
+                Command cmd = Helper.CreateCommand(null, CommandTypesPb.GetActiveProject);
                 Result answer = client.Execute(cmd);
 
                 Helper.ThrowIfResultIsNullOrFailed(answer);
 
-                if (answer.Data.ResultCode == 0)
+                if (answer.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The answer value is in the second response parameter, index 1, as for all
                     // queries in this class.
@@ -55,12 +55,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
             try
             {
-                Command cmd = Helper.CreateCommand(null, (CommandTypesPb)1004);
+                Command cmd = Helper.CreateCommand(null, CommandTypesPb.GetActiveProjectVersion);
                 Result answer = client.Execute(cmd);
 
                 Helper.ThrowIfResultIsNullOrFailed(answer);
 
-                if (answer.Data.ResultCode == 0)
+                if (answer.Data.ResultCode == ResultCodesPb.Success)
                 {
                     return answer.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -80,12 +80,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
             try
             {
-                Command cmd = Helper.CreateCommand(null, (CommandTypesPb)1005);
+                Command cmd = Helper.CreateCommand(null, CommandTypesPb.GetActiveVehicleInformation);
                 Result answer = client.Execute(cmd);
 
                 Helper.ThrowIfResultIsNullOrFailed(answer);
 
-                if (answer.Data.ResultCode == 0)
+                if (answer.Data.ResultCode == ResultCodesPb.Success)
                 {
                     return answer.Data.Parameters.Parameters[1].StringValue;
                 }
@@ -104,7 +104,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
             try
             {
-                Command cmd = Helper.CreateCommand(null, (CommandTypesPb)1006);
+                Command cmd = Helper.CreateCommand(null, CommandTypesPb.GetDbProjectList);
                 Result answer = client.Execute(cmd);
 
                 Helper.ThrowIfResultIsNullOrFailed(answer);
@@ -112,7 +112,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // Built before the result code check so a nonzero code returns an empty list, not
                 // null.
                 List<string> result = new List<string>();
-                if (answer.Data.ResultCode == 0)
+                if (answer.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb pbStr in answer.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -135,14 +135,14 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
             try
             {
-                Command cmd = Helper.CreateCommand(null, (CommandTypesPb)1007);
+                Command cmd = Helper.CreateCommand(null, CommandTypesPb.GetDbVehicleInformationList);
                 Result answer = client.Execute(cmd);
 
                 Helper.ThrowIfResultIsNullOrFailed(answer);
 
                 List<string> result = new List<string>();
 
-                if (answer.Data.ResultCode == 0)
+                if (answer.Data.ResultCode == ResultCodesPb.Success)
                 {
                     foreach (ParameterValuePb pbStr in answer.Data.Parameters.Parameters[1].ListValue.Values)
                     {
@@ -169,7 +169,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // projectName is assigned unchecked; Google.Protobuf string setters throw on null.
                 request.ProjectName = projectName;
 
-                Command cmd = Helper.CreateCommand(request, (CommandTypesPb)1001);
+                Command cmd = Helper.CreateCommand(request, CommandTypesPb.SelectProject);
                 Result answer = client.Execute(cmd);
 
                 Helper.ThrowIfResultIsNullOrFailed(answer);
@@ -190,7 +190,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // vehicleInformation is assigned unchecked, so a null value throws at this setter.
                 request.VehicleInformation = vehicleInformation;
 
-                Command cmd = Helper.CreateCommand(request, (CommandTypesPb)1002);
+                Command cmd = Helper.CreateCommand(request, CommandTypesPb.SelectVehicleInformation);
                 Result answer = client.Execute(cmd);
 
                 Helper.ThrowIfResultIsNullOrFailed(answer);
