@@ -114,8 +114,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     // Each map entry is one responder key with its raw response bytes.
                     foreach (KeyValuePair<String, ParameterValuePb> element in answer.Data.Parameters.Parameters[1].MapValue.Values)
                     {
-                        Byte[] response = element.Value.ByteValue.ToByteArray();
-                        responses[element.Key] = response;
+                        responses[element.Key] = element.Value.ByteValue.ToByteArray();
                     }
                 }
             }

@@ -3798,10 +3798,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 if (dbParameter is TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxDbParameter)
                 {
-                    var tpara = dbParameter as TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxDbParameter;
                     // This is a local read, and false is returned for implementations other than
                     // OtxDbParameter.
-                    return tpara.IsConstant;
+                    return (dbParameter as TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxDbParameter).IsConstant;
                 }
                 return false;
 

@@ -21,8 +21,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             Common.DParameterPb pb = new Common.DParameterPb();
             pb.Path = path;
 
-            OtxDataTypes.OtxResponseParameter parameter = new OtxDataTypes.OtxResponseParameter(pb);
-            return parameter;
+            return new OtxDataTypes.OtxResponseParameter(pb);
         }
 
         /// <summary>
@@ -58,8 +57,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             // passed IOtxValue are not seen by this parameter.
             pb.Value = Api2PbTypeConverter.ValueConverter(value);
 
-            OtxDataTypes.OtxRequestParameter parameter = new OtxDataTypes.OtxRequestParameter(pb);
-            return parameter;
+            return new OtxDataTypes.OtxRequestParameter(pb);
         }
 
         /// <summary>
@@ -78,103 +76,93 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // form supplies the display string.
                 if (parameterValueType.IsAssignableFrom(typeof(Byte[])))
                 {
-                    OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                    return new OtxDataTypes.OtxValue
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = new ByteField(parameterValue as Byte[]).ToString(),
                         KindCase = Common.DValuePb.KindOneofCase.Bytefield
                     };
-                    return value;
                 }
                 else if (parameterValue is ByteField)
                 {
-                    OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                    return new OtxDataTypes.OtxValue
                     {
                         ParameterValue = (parameterValue as ByteField).ToByteArray(),
                         ValueAsString = (parameterValue as ByteField).ToString(),
                         KindCase = Common.DValuePb.KindOneofCase.Bytefield
                     };
-                    return value;
                 }
                 else if (parameterValueType.IsAssignableFrom(typeof(String)))
                 {
-                    OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                    return new OtxDataTypes.OtxValue
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
                         KindCase = Common.DValuePb.KindOneofCase.Asciistring
                     };
-                    return value;
                 }
                 else if (parameterValueType.IsAssignableFrom(typeof(bool)))
                 {
-                    OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                    return new OtxDataTypes.OtxValue
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
                         KindCase = Common.DValuePb.KindOneofCase.Bool
                     };
-                    return value;
                 }
                 else if (parameterValueType.IsAssignableFrom(typeof(int)))
                 {
-                    OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                    return new OtxDataTypes.OtxValue
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
                         KindCase = Common.DValuePb.KindOneofCase.Int32
                     };
-                    return value;
                 }
                 else if (parameterValueType.IsAssignableFrom(typeof(uint)))
                 {
-                    OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                    return new OtxDataTypes.OtxValue
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
                         KindCase = Common.DValuePb.KindOneofCase.Uint32
                     };
-                    return value;
                 }
                 else if (parameterValueType.IsAssignableFrom(typeof(long)))
                 {
-                    OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                    return new OtxDataTypes.OtxValue
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
                         KindCase = Common.DValuePb.KindOneofCase.Int64
                     };
-                    return value;
                 }
                 else if (parameterValueType.IsAssignableFrom(typeof(ulong)))
                 {
-                    OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                    return new OtxDataTypes.OtxValue
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
                         KindCase = Common.DValuePb.KindOneofCase.Uint64
                     };
-                    return value;
                 }
                 else if (parameterValueType.IsAssignableFrom(typeof(float)))
                 {
-                    OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                    return new OtxDataTypes.OtxValue
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
                         KindCase = Common.DValuePb.KindOneofCase.Float32
                     };
-                    return value;
                 }
                 else if (parameterValueType.IsAssignableFrom(typeof(double)))
                 {
-                    OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                    return new OtxDataTypes.OtxValue
                     {
                         ParameterValue = parameterValue,
                         ValueAsString = Convert.ToString(parameterValue),
                         KindCase = Common.DValuePb.KindOneofCase.Float64
                     };
-                    return value;
                 }
                 else if (parameterValue is IList)
                 {
@@ -184,13 +172,12 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                         OtxDataTypes.IOtxValue item = (OtxDataTypes.IOtxValue)tmpList[0];
                         if (item != null)
                         {
-                            OtxDataTypes.OtxValue value = new OtxDataTypes.OtxValue
+                            return new OtxDataTypes.OtxValue
                             {
                                 ParameterValue = parameterValue,
                                 ValueAsString = parameterValue.ToString(),
                                 KindCase = Common.DValuePb.KindOneofCase.List
                             };
-                            return value;
                         }
                     }
                 }

@@ -189,8 +189,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes
                 // value again.
                 if (value != null && protoObj.Parent != null)
                 {
-                    Common.DValuePb newVal = Api2PbTypeConverter.ValueConverter(value);
-                    protoObj.Parent.Value = newVal;
+                    protoObj.Parent.Value = Api2PbTypeConverter.ValueConverter(value);
                 }
             }
         }
