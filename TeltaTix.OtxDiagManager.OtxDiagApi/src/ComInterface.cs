@@ -198,7 +198,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(command);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                IOtxComChannel listReturn = null;
+                IOtxComChannel comChannel = null;
 
                 // Only an Ok result code carries a channel; any other code that gets past the
                 // check above makes this method return null instead of throwing.
@@ -207,10 +207,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     // The channel arrives as a serialized DComChannelPb in the byte value of the
                     // parameter at index 1; index 0 is never read here. A response that is Ok but
                     // has fewer than two parameters throws an index exception.
-                    listReturn = Pb2ApiTypeConverter.ComChannelConverter(DComChannelPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
+                    comChannel = Pb2ApiTypeConverter.ComChannelConverter(DComChannelPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
 
-                return listReturn;
+                return comChannel;
             }
             finally
             {
@@ -256,17 +256,17 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(command);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                IOtxComChannel listReturn = null;
+                IOtxComChannel comChannel = null;
 
                 // Returns null, not an exception, when the result code is anything other than Ok.
                 if (result.Data.ResultCode == ResultCodesPb.Success)
                 {
                     // The payload is read from parameter index 1 as a serialized DComChannelPb, in
                     // the same layout as CreateComChannelFromComInterface.
-                    listReturn = Pb2ApiTypeConverter.ComChannelConverter(DComChannelPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
+                    comChannel = Pb2ApiTypeConverter.ComChannelConverter(DComChannelPb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
 
-                return listReturn;
+                return comChannel;
             }
             finally
             {
@@ -294,7 +294,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 Result result = client.Execute(command);
                 Helper.ThrowIfResultIsNullOrFailed(result);
 
-                IOtxComInterface listReturn = null;
+                IOtxComInterface comInterface = null;
 
                 // Only an Ok result code is read; the check above must pass first, because
                 // result.Data is dereferenced with no null test of its own.
@@ -302,10 +302,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 {
                     // The interface arrives as a serialized DComInterfacePb in parameter index 1;
                     // a result code other than Ok gives null.
-                    listReturn = Pb2ApiTypeConverter.ComInterfaceConverter(DComInterfacePb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
+                    comInterface = Pb2ApiTypeConverter.ComInterfaceConverter(DComInterfacePb.Parser.ParseFrom(result.Data.Parameters.Parameters[1].ByteValue));
                 }
 
-                return listReturn;
+                return comInterface;
             }
             finally
             {

@@ -300,12 +300,11 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         }
 
         /// <summary>
-        /// True for string-like and text table types only; despite the local variable name it
-        /// reports character data.
+        /// True for string-like and text table types only.
         /// </summary>
         public static Boolean IsCharactersParam(OtxMcdDataTypes dataType)
         {
-            Boolean isNumeric = false;
+            Boolean isCharacters = false;
 
             switch (dataType)
             {
@@ -313,14 +312,14 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 case OtxMcdDataTypes.KEY:
                 case OtxMcdDataTypes.TEXTTABLE:
                 case OtxMcdDataTypes.A_UNICODE2STRING:
-                    isNumeric = true;
+                    isCharacters = true;
                     break;
 
                 default:
                     break;
             }
 
-            return isNumeric;
+            return isCharacters;
         }
     }
 }

@@ -221,9 +221,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
         }
         /// <summary>
-        /// Looks up a single data record by name. The local variable name mentions "ByKey", but the
-        /// message and command type are the by-name ones. It returns null when there is no return
-        /// value.
+        /// Looks up a single data record by name. It returns null when there is no return value.
         /// </summary>
         public IOtxDbDataRecord GetDbConfigurationRecordDbDataRecordByName(IOtxDbConfigurationRecord dbConfigurationRecord, string name)
         {
@@ -236,11 +234,11 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     throw new DiagRuntimeException(0, "dbConfigurationRecord is null", OtxExceptionType.UnknownException); ;
                 }
 
-                GetDbConfigurationRecordDbDataRecordByNamePb getDbConfigurationRecordDbDataRecordByKeyPb = new GetDbConfigurationRecordDbDataRecordByNamePb();
-                getDbConfigurationRecordDbDataRecordByKeyPb.DbConfigurationRecord = Api2PbTypeConverter.DbConfigurationRecordConverter(dbConfigurationRecord);
-                getDbConfigurationRecordDbDataRecordByKeyPb.Name = name;
+                GetDbConfigurationRecordDbDataRecordByNamePb getDbConfigurationRecordDbDataRecordByNamePb = new GetDbConfigurationRecordDbDataRecordByNamePb();
+                getDbConfigurationRecordDbDataRecordByNamePb.DbConfigurationRecord = Api2PbTypeConverter.DbConfigurationRecordConverter(dbConfigurationRecord);
+                getDbConfigurationRecordDbDataRecordByNamePb.Name = name;
 
-                Command cmd = Helper.CreateCommand(getDbConfigurationRecordDbDataRecordByKeyPb, CommandTypesPb.GetDbConfigurationRecordDbDataRecordByName);
+                Command cmd = Helper.CreateCommand(getDbConfigurationRecordDbDataRecordByNamePb, CommandTypesPb.GetDbConfigurationRecordDbDataRecordByName);
 
                 Result res = client.Execute(cmd);
 
