@@ -328,8 +328,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     case DValuePb.KindOneofCase.DbTroubleCode:
                         // The trouble code travels as a nested message holding only its integer
                         // code; the boxed value has to be an int.
-                        var dbDiagTroubleCode = new Common.DDbDiagTroubleCodePb {Code = (int) value.ParameterValue};
-                        pb.DbTroubleCode = dbDiagTroubleCode;
+                        pb.DbTroubleCode = new Common.DDbDiagTroubleCodePb {Code = (int) value.ParameterValue};
                         break;
                     // List elements are converted recursively, so nested lists become nested
                     // DValueCollectionPb messages. Elements that are not IOtxValue are skipped, so

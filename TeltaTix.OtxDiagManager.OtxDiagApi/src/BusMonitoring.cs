@@ -215,7 +215,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // Only the handle identifies the monitor to the server when stopping.
                 StopBusMonitoringPb stopBusMonitoringPb = new StopBusMonitoringPb { BusMonitor = new DBusMonitorPb
                 {
-                    Handle = (long) (busMonitor as OtxBusMonitor).Handle
+                    Handle = (busMonitor as OtxBusMonitor).Handle
                 }};
 
                 Command command = Helper.CreateCommand(stopBusMonitoringPb, CommandTypesPb.StopBusMonitoring, false);

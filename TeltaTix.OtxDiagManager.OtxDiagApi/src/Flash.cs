@@ -1171,10 +1171,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                      throw new DiagRuntimeException(0, "target is null", OtxExceptionType.UnknownException);
                 }
                 #endregion
-                string checkUrl = target;
                 // An absolute file URI is reduced to its local path, so both file URIs and plain
                 // paths, relative ones too, can be passed as target.
-                if (Uri.TryCreate(checkUrl, UriKind.Absolute, out Uri url) && url.IsFile)
+                if (Uri.TryCreate(target, UriKind.Absolute, out Uri url) && url.IsFile)
                 {
                     target = url.LocalPath;
                 }
@@ -1256,8 +1255,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             long addedValue = ba.Aggregate(0, (s, b) => s += b) & 0xFF;
             addedValue = (0x100 - addedValue) & 0xFF;
 
-            string checkSumResult = addedValue.ToString("X2");
-            return checkSumResult;
+            return addedValue.ToString("X2");
         }
 
         /// <summary>

@@ -254,7 +254,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 ResponseState = responsePb.Error != null
                     ? OtxResponseStates.INVALID
                     : ResponseStateConverter(responsePb.ResponseType),
-                IsPositive = responsePb.ResponseState == 26625
+                IsPositive = responsePb.ResponseState == (int)DSpecialResponseStates.Positive
             };
 
             if (responsePb.Error != null)
