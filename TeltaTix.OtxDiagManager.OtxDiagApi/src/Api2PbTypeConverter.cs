@@ -115,10 +115,10 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 // The hard cast means a diagnostic service that is not an OtxDiagService fails
                 // here with a NullReferenceException when its ComChannel is read. A channel that
                 // does not convert is simply omitted.
-                var diagServicePbEcuVariant = ComChannelConverter((diagService as OtxDiagService).ComChannel);
+                var comChannelPb = ComChannelConverter((diagService as OtxDiagService).ComChannel);
 
-                if(diagServicePbEcuVariant != null)
-                    pb.ComChannel = diagServicePbEcuVariant;
+                if(comChannelPb != null)
+                    pb.ComChannel = comChannelPb;
             }
 
             return pb;

@@ -348,16 +348,16 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
             return (OtxMcdResponseTypes)responseType;
         }
 
-        internal static IOtxBusMonitor BusMonitorConverter(DBusMonitorPb channelPb)
+        internal static IOtxBusMonitor BusMonitorConverter(DBusMonitorPb busMonitorPb)
         {
-            if (channelPb == null)
+            if (busMonitorPb == null)
             {
                 return null;
             }
 
             return new OtxBusMonitor
             {
-                Handle = channelPb.Handle
+                Handle = busMonitorPb.Handle
             };
         }
 
