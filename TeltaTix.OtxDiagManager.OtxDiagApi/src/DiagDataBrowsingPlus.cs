@@ -3740,9 +3740,9 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                     // The service counts as a job when its ObjectType matches one of exactly these
                     // three codes. A service that is not an OtxDbDiagService is never a job.
                     int t = (dbDiagService as TeltaTix.OtxDiagManager.OtxDiagApi.OtxDataTypes.OtxDbDiagService).ObjectType;
-                    return t == 1168 ||
-                        t == 1216 ||
-                        t == 1179;
+                    return t == (int)DiagDataBrowsingPlusHelper.MCDObjectType.eMCDDBMULTIPLEECUJOB ||
+                        t == (int)DiagDataBrowsingPlusHelper.MCDObjectType.eMCDDBFLASHJOB ||
+                        t == (int)DiagDataBrowsingPlusHelper.MCDObjectType.eMCDDBSINGLEECUJOB;
                 }
                 return false;
 

@@ -13,7 +13,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         /// contiguous; they fall in a 1027–1231 block and a 3200–3586 block with gaps. Values must
         /// stay equal to the keys in objectTypeMap, since both describe the same codes.
         /// </summary>
-        private enum MCDObjectType : int
+        internal enum MCDObjectType : int
         {
             eMCDACCESSKEY = 1226,
             eMCDACCESSKEYS = 1227,
