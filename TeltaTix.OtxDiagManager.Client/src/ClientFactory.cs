@@ -57,10 +57,9 @@ namespace TeltaTix.OtxDiagManager.Client
         public static IClient CreatePipeClient(string pipeName)
         {
             tracer.StartMethod("CreateClient");
-            IClient client = null;
 
             tracer.EndMethod();
-            return client;
+            return null;
         }
     }
 }

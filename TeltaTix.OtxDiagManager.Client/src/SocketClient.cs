@@ -45,12 +45,11 @@ namespace TeltaTix.OtxDiagManager.Client
             this.port = port;
 
             SocketRequester tmpRequester = SocketRequester.Create(ipAddress, port);
-            List<SocketResponder> tmpResponders = new List<SocketResponder>();
 
             if (tmpRequester != null)
             {
                 requester = tmpRequester;
-                responders = tmpResponders;
+                responders = new List<SocketResponder>();
             }
             else
             {

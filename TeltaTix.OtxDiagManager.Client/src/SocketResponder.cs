@@ -69,9 +69,8 @@ namespace TeltaTix.OtxDiagManager.Client
                 CommandDataPb cmd = Helper.ReadCommandData(reader);
                 if (cmd != null)
                 {
-                    Result result = new Result(cmd);
                     // The handler runs on this responder's thread, not the caller's.
-                    client.InvokeAsyncResultHandler(result);
+                    client.InvokeAsyncResultHandler(new Result(cmd));
                 }
             }
         }

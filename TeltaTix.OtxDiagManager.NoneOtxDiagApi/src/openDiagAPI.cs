@@ -204,7 +204,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
 
             // The result is not checked, so a server-side failure to release is not reported to
             // the caller.
-            Result result = client.Execute(command);
+            client.Execute(command);
 
             tracer.EndMethod();
         }
@@ -220,7 +220,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             Command command = Helper.CreateCommand(parameter, CommandTypesPb.ReleaseMonitoring);
 
             // The result is not inspected; release failures are not raised.
-            Result result = client.Execute(command);
+            client.Execute(command);
 
             tracer.EndMethod();
 
@@ -270,7 +270,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             Command command = Helper.CreateCommand(parameter, CommandTypesPb.StartDiagLogging);
 
             // The result is not checked, so the caller gets no sign that logging failed to start.
-            Result result = client.Execute(command);
+            client.Execute(command);
 
             tracer.EndMethod();
         }
@@ -283,7 +283,7 @@ namespace TeltaTix.OtxDiagManager.NoneOtxDiagApi
             command.Data.CommandType = CommandTypesPb.StopDiagLogging;
 
             // The result is not checked; stopping is fire-and-forget from the caller's view.
-            Result result = client.Execute(command);
+            client.Execute(command);
 
             tracer.EndMethod();
 
