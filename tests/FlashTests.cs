@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 using Xunit;
 
@@ -121,6 +122,14 @@ namespace TeltaTix.OtxDiagManager.Tests
 
                 flash.StoreUploadData(new byte[] { 0xDE, 0xAD, 0xBE, 0xEF }, new Uri(target).AbsoluteUri, 0x100, OtxFlashFileFormats.SREC, false);
                 Assert.Equal(new[] { "S208000100DEADBEEFBE" }, File.ReadAllLines(target));
+
+                // 300 bytes from 0x1FF00: records of at most 255 bytes within a segment, each segment set by its address record.
+                var upload = Enumerable.Repeat((byte)0x11, 300).ToArray();
+                flash.StoreUploadData(upload, target, 0x1FF00, OtxFlashFileFormats.INTEL, false);
+                Assert.Equal(new[] { ":020000040001F9", ":FFFF0000", ":01FFFF00", ":020000040002F8", ":2C000000" },
+                    File.ReadAllLines(target).Select(line => line.Substring(0, line.StartsWith(":02") ? 15 : 9)));
+                flash.StoreUploadData(upload, target, 0x1FF00, OtxFlashFileFormats.SREC, false);
+                Assert.Equal(new[] { "S2FF01FF00", "S23501FFFB" }, File.ReadAllLines(target).Select(line => line.Substring(0, 10)));
             }
             finally
             {

@@ -1149,8 +1149,8 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         }
 
         /// <summary>
-        /// Writes uploaded bytes to a file as a raw binary, a single Intel HEX data record, or a
-        /// single S-record, appended or replacing the file. An empty target is rejected as well as
+        /// Writes uploaded bytes to a file as a raw binary, Intel HEX data records, or S-records,
+        /// appended or replacing the file. An empty target is rejected as well as
         /// a null one.
         /// </summary>
         public void StoreUploadData(byte[] data, string target, double address, OtxFlashFileFormats format, bool append)
@@ -1188,26 +1188,39 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 {
                     using (var file = new StreamWriter(target, append))
                     {
-                        // Each call produces exactly one record holding all of data, followed by
-                        // one line break. Consecutive calls with append set therefore build a file
-                        // record by record.
-                        long length = data.Length;
-                        string hexLength = length.ToString("X2");
-                        string hexAddress = ((long)address).ToString("X4");
-                        string type = Intel_DataRecord; // 00 Data Record
-                        // The record body is the length, address and type, then the data as
-                        // contiguous uppercase hex without separators, since the dashes from
-                        // BitConverter are removed. The checksum covers exactly this body, before
-                        // the colon is added.
-                        string stringWillBeWritten = hexLength + hexAddress + type + BitConverter.ToString(data).Replace("-", "");
+                        // Each call writes data as records of at most 255 bytes that stay within
+                        // one 64 KiB segment, each followed by one line break. Consecutive calls
+                        // with append set therefore build a file record by record. A segment
+                        // above the first is set by an extended linear address record before its
+                        // data.
+                        int offset = 0;
+                        do
+                        {
+                            long recordAddress = (long)address + offset;
+                            if (recordAddress > 0xFFFF && (offset == 0 || (recordAddress & 0xFFFF) == 0))
+                            {
+                                string segment = "020000" + Intel_ExtendedLinearAddressRecord + (recordAddress >> 16).ToString("X4");
+                                file.WriteLine(":" + segment + CalculateCheckSum4Intel(segment));
+                            }
+                            int length = (int)Math.Min(Math.Min(data.Length - offset, 0xFF), 0x10000 - (recordAddress & 0xFFFF));
+                            string hexLength = length.ToString("X2");
+                            string hexAddress = (recordAddress & 0xFFFF).ToString("X4");
+                            string type = Intel_DataRecord; // 00 Data Record
+                            // The record body is the length, address and type, then the data as
+                            // contiguous uppercase hex without separators, since the dashes from
+                            // BitConverter are removed. The checksum covers exactly this body,
+                            // before the colon is added.
+                            string stringWillBeWritten = hexLength + hexAddress + type + BitConverter.ToString(data, offset, length).Replace("-", "");
 
-                        string checkSum = CalculateCheckSum4Intel(stringWillBeWritten);
+                            string checkSum = CalculateCheckSum4Intel(stringWillBeWritten);
 
-                        // The colon must be added after the checksum is computed, because the
-                        // checksum parser reads the body as hex.
-                        stringWillBeWritten = ":" + stringWillBeWritten + checkSum;
+                            // The colon must be added after the checksum is computed, because the
+                            // checksum parser reads the body as hex.
+                            stringWillBeWritten = ":" + stringWillBeWritten + checkSum;
 
-                        file.WriteLine(stringWillBeWritten);
+                            file.WriteLine(stringWillBeWritten);
+                            offset += length;
+                        } while (offset < data.Length);
                     }
                     
                 }
@@ -1215,22 +1228,32 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 {
                     using (var file = new StreamWriter(target, append))
                     {
-                        // The S-record count covers the address bytes, the data bytes and one
-                        // checksum byte. For example, 16 data bytes with a six-digit address (three
-                        // bytes) give 16 + 3 + 1 = 20, written as 14.
-                        long length = data.Length + new ByteField(((long)address).ToString("X6")).ToByteArray().Length + 1;
-                        string hexLength = length.ToString("X2");
-                        string hexAddress = ((long)address).ToString("X6");
-                        string type = SREC_Data24; // S2 
-                        // Unlike the Intel record, the type is not part of the checksummed body.
-                        // The S2 prefix is only prepended afterwards.
-                        string stringWillBeWritten = hexLength + hexAddress + BitConverter.ToString(data).Replace("-", "");
+                        // Data longer than one record holds (a count of at most 255, less the
+                        // three address bytes and the checksum byte) is written as several
+                        // records, one per line.
+                        int offset = 0;
+                        do
+                        {
+                            int count = Math.Min(data.Length - offset, 0xFF - 3 - 1);
+                            long recordAddress = (long)address + offset;
+                            // The S-record count covers the address bytes, the data bytes and one
+                            // checksum byte. For example, 16 data bytes with a six-digit address
+                            // (three bytes) give 16 + 3 + 1 = 20, written as 14.
+                            long length = count + new ByteField(recordAddress.ToString("X6")).ToByteArray().Length + 1;
+                            string hexLength = length.ToString("X2");
+                            string hexAddress = recordAddress.ToString("X6");
+                            string type = SREC_Data24; // S2 
+                            // Unlike the Intel record, the type is not part of the checksummed
+                            // body. The S2 prefix is only prepended afterwards.
+                            string stringWillBeWritten = hexLength + hexAddress + BitConverter.ToString(data, offset, count).Replace("-", "");
 
-                        string checkSum = CalculateCheckSum4SREC(stringWillBeWritten);
+                            string checkSum = CalculateCheckSum4SREC(stringWillBeWritten);
 
-                        stringWillBeWritten = type + stringWillBeWritten + checkSum;
+                            stringWillBeWritten = type + stringWillBeWritten + checkSum;
 
-                        file.WriteLine(stringWillBeWritten);
+                            file.WriteLine(stringWillBeWritten);
+                            offset += count;
+                        } while (offset < data.Length);
                     }
                                         
                 }
@@ -1290,6 +1313,11 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
         /// Intel HEX record type written into each record body; it is included in the checksum.
         /// </summary>
         private static string Intel_DataRecord = "00";
+        /// <summary>
+        /// Intel HEX record type that sets the upper 16 bits of the addresses of the data records
+        /// after it.
+        /// </summary>
+        private static string Intel_ExtendedLinearAddressRecord = "04";
         /// <summary>
         /// S-record type prefix, written in front of the body and kept out of the checksum.
         /// </summary>
