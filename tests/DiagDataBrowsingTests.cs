@@ -55,6 +55,7 @@ namespace TeltaTix.OtxDiagManager.Tests
             Assert.Equal("ReadDataByIdentifier", plus.GetDbObjectShortName(plus.GetDbTableDiagComPrimitiveByConnectorSemantic(table, "DATA-READ")));
             var speed = plus.GetDbParameters(plus.GetDbTableDbTableRows(table)["0100"]).Single();
             Assert.Equal("1/min", plus.GetDbParameterDisplayUnitAsString(speed));
+            Assert.Equal("EngineSpeed", plus.GetDbObjectShortName(plus.GetDbParameterStructureByKey(identifier, "0100").Single()));
             Assert.Equal("8000", plus.GetIntervalUpperLimitAsString(plus.GetDbParameterValidPhysicalIntervals(speed).Single()));
             var positive = plus.GetDbDiagServiceDbResponses(read)[0];
             Assert.Equal(new[] { "SID_PR", "DataIdentifier", "DataRecord" }, plus.GetDbResponseDbParameters(positive).Select(plus.GetDbObjectShortName));

@@ -103,100 +103,101 @@ namespace TeltaTix.OtxDiagManager.Common {
             "ZXIYASABKAsyNC5PcGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21t",
             "b24uRERiUGFyYW1ldGVyUGIibgohR2V0RGJQYXJhbWV0ZXJTcGVjaWFsRGF0",
             "YUdyb3Vwc1BiEkkKC0RiUGFyYW1ldGVyGAEgASgLMjQuT3BlblRlc3RTeXN0",
-            "ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlBhcmFtZXRlclBiImsKHkdl",
+            "ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlBhcmFtZXRlclBiIngKHkdl",
             "dERiUGFyYW1ldGVyU3RydWN0dXJlQnlLZXlQYhJJCgtEYlBhcmFtZXRlchgB",
             "IAEoCzI0Lk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1vbi5E",
-            "RGJQYXJhbWV0ZXJQYiJiChVHZXREYlBhcmFtZXRlclRhYmxlUGISSQoLRGJQ",
-            "YXJhbWV0ZXIYASABKAsyNC5PcGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdl",
-            "ci5Db21tb24uRERiUGFyYW1ldGVyUGIiZQoYR2V0RGJQYXJhbWV0ZXJUYWJs",
-            "ZUtleVBiEkkKC0RiUGFyYW1ldGVyGAEgASgLMjQuT3BlblRlc3RTeXN0ZW0u",
-            "T3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlBhcmFtZXRlclBiImoKHUdldERi",
-            "UGFyYW1ldGVyVGFibGVLZXlQYXJhbVBiEkkKC0RiUGFyYW1ldGVyGAEgASgL",
-            "MjQuT3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlBh",
-            "cmFtZXRlclBiIm4KIUdldERiUGFyYW1ldGVyVGFibGVTdHJ1Y3RQYXJhbXNQ",
-            "YhJJCgtEYlBhcmFtZXRlchgBIAEoCzI0Lk9wZW5UZXN0U3lzdGVtLk90eERp",
-            "YWdNYW5hZ2VyLkNvbW1vbi5ERGJQYXJhbWV0ZXJQYiJuCiFHZXREYlBhcmFt",
-            "ZXRlclRleHRUYWJsZUVsZW1lbnRzUGISSQoLRGJQYXJhbWV0ZXIYASABKAsy",
-            "NC5PcGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRERiUGFy",
-            "YW1ldGVyUGIicwomR2V0RGJQYXJhbWV0ZXJWYWxpZEludGVybmFsSW50ZXJ2",
-            "YWxzUGISSQoLRGJQYXJhbWV0ZXIYASABKAsyNC5PcGVuVGVzdFN5c3RlbS5P",
-            "dHhEaWFnTWFuYWdlci5Db21tb24uRERiUGFyYW1ldGVyUGIicwomR2V0RGJQ",
-            "YXJhbWV0ZXJWYWxpZFBoeXNpY2FsSW50ZXJ2YWxzUGISSQoLRGJQYXJhbWV0",
-            "ZXIYASABKAsyNC5PcGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21t",
-            "b24uRERiUGFyYW1ldGVyUGIiYwoaR2V0RGJSZXF1ZXN0RGJQYXJhbWV0ZXJz",
-            "UGISRQoJRGJSZXF1ZXN0GAEgASgLMjIuT3BlblRlc3RTeXN0ZW0uT3R4RGlh",
-            "Z01hbmFnZXIuQ29tbW9uLkREYlJlcXVlc3RQYiJqCiFHZXREYlJlcXVlc3RE",
-            "YlNwZWNpYWxEYXRhR3JvdXBzUGISRQoJRGJSZXF1ZXN0GAEgASgLMjIuT3Bl",
-            "blRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlJlcXVlc3RQ",
-            "YiJmChtHZXREYlJlc3BvbnNlRGJQYXJhbWV0ZXJzUGISRwoKRGJSZXNwb25z",
-            "ZRgBIAEoCzIzLk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1v",
-            "bi5ERGJSZXNwb25zZVBiIm0KIkdldERiUmVzcG9uc2VEYlNwZWNpYWxEYXRh",
-            "R3JvdXBzUGISRwoKRGJSZXNwb25zZRgBIAEoCzIzLk9wZW5UZXN0U3lzdGVt",
-            "Lk90eERpYWdNYW5hZ2VyLkNvbW1vbi5ERGJSZXNwb25zZVBiInQKIUdldERi",
-            "U3ViQ29tcG9uZW50RGJEaWFnU2VydmljZXNQYhJPCg5EYlN1YkNvbXBvbmVu",
+            "RGJQYXJhbWV0ZXJQYhILCgNLZXkYAiABKAkiYgoVR2V0RGJQYXJhbWV0ZXJU",
+            "YWJsZVBiEkkKC0RiUGFyYW1ldGVyGAEgASgLMjQuT3BlblRlc3RTeXN0ZW0u",
+            "T3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlBhcmFtZXRlclBiImUKGEdldERi",
+            "UGFyYW1ldGVyVGFibGVLZXlQYhJJCgtEYlBhcmFtZXRlchgBIAEoCzI0Lk9w",
+            "ZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1vbi5ERGJQYXJhbWV0",
+            "ZXJQYiJqCh1HZXREYlBhcmFtZXRlclRhYmxlS2V5UGFyYW1QYhJJCgtEYlBh",
+            "cmFtZXRlchgBIAEoCzI0Lk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2Vy",
+            "LkNvbW1vbi5ERGJQYXJhbWV0ZXJQYiJuCiFHZXREYlBhcmFtZXRlclRhYmxl",
+            "U3RydWN0UGFyYW1zUGISSQoLRGJQYXJhbWV0ZXIYASABKAsyNC5PcGVuVGVz",
+            "dFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRERiUGFyYW1ldGVyUGIi",
+            "bgohR2V0RGJQYXJhbWV0ZXJUZXh0VGFibGVFbGVtZW50c1BiEkkKC0RiUGFy",
+            "YW1ldGVyGAEgASgLMjQuT3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIu",
+            "Q29tbW9uLkREYlBhcmFtZXRlclBiInMKJkdldERiUGFyYW1ldGVyVmFsaWRJ",
+            "bnRlcm5hbEludGVydmFsc1BiEkkKC0RiUGFyYW1ldGVyGAEgASgLMjQuT3Bl",
+            "blRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlBhcmFtZXRl",
+            "clBiInMKJkdldERiUGFyYW1ldGVyVmFsaWRQaHlzaWNhbEludGVydmFsc1Bi",
+            "EkkKC0RiUGFyYW1ldGVyGAEgASgLMjQuT3BlblRlc3RTeXN0ZW0uT3R4RGlh",
+            "Z01hbmFnZXIuQ29tbW9uLkREYlBhcmFtZXRlclBiImMKGkdldERiUmVxdWVz",
+            "dERiUGFyYW1ldGVyc1BiEkUKCURiUmVxdWVzdBgBIAEoCzIyLk9wZW5UZXN0",
+            "U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1vbi5ERGJSZXF1ZXN0UGIiagoh",
+            "R2V0RGJSZXF1ZXN0RGJTcGVjaWFsRGF0YUdyb3Vwc1BiEkUKCURiUmVxdWVz",
+            "dBgBIAEoCzIyLk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1v",
+            "bi5ERGJSZXF1ZXN0UGIiZgobR2V0RGJSZXNwb25zZURiUGFyYW1ldGVyc1Bi",
+            "EkcKCkRiUmVzcG9uc2UYASABKAsyMy5PcGVuVGVzdFN5c3RlbS5PdHhEaWFn",
+            "TWFuYWdlci5Db21tb24uRERiUmVzcG9uc2VQYiJtCiJHZXREYlJlc3BvbnNl",
+            "RGJTcGVjaWFsRGF0YUdyb3Vwc1BiEkcKCkRiUmVzcG9uc2UYASABKAsyMy5P",
+            "cGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRERiUmVzcG9u",
+            "c2VQYiJ0CiFHZXREYlN1YkNvbXBvbmVudERiRGlhZ1NlcnZpY2VzUGISTwoO",
+            "RGJTdWJDb21wb25lbnQYASABKAsyNy5PcGVuVGVzdFN5c3RlbS5PdHhEaWFn",
+            "TWFuYWdlci5Db21tb24uRERiU3ViQ29tcG9uZW50UGIieAolR2V0RGJTdWJD",
+            "b21wb25lbnREYkRpYWdUcm91YmxlQ29kZXNQYhJPCg5EYlN1YkNvbXBvbmVu",
             "dBgBIAEoCzI3Lk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1v",
-            "bi5ERGJTdWJDb21wb25lbnRQYiJ4CiVHZXREYlN1YkNvbXBvbmVudERiRGlh",
-            "Z1Ryb3VibGVDb2Rlc1BiEk8KDkRiU3ViQ29tcG9uZW50GAEgASgLMjcuT3Bl",
-            "blRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlN1YkNvbXBv",
-            "bmVudFBiInQKIUdldERiU3ViQ29tcG9uZW50RGJFbnZEYXRhRGVzY3NQYhJP",
-            "Cg5EYlN1YkNvbXBvbmVudBgBIAEoCzI3Lk9wZW5UZXN0U3lzdGVtLk90eERp",
-            "YWdNYW5hZ2VyLkNvbW1vbi5ERGJTdWJDb21wb25lbnRQYiJ1CiJHZXREYlN1",
-            "YkNvbXBvbmVudERiRmF1bHRNZW1vcmllc1BiEk8KDkRiU3ViQ29tcG9uZW50",
-            "GAEgASgLMjcuT3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9u",
-            "LkREYlN1YkNvbXBvbmVudFBiInAKHUdldERiU3ViQ29tcG9uZW50RGJJblBh",
-            "cmFtc1BiEk8KDkRiU3ViQ29tcG9uZW50GAEgASgLMjcuT3BlblRlc3RTeXN0",
-            "ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlN1YkNvbXBvbmVudFBiInoK",
-            "J0dldERiU3ViQ29tcG9uZW50RGJNYXRjaGluZ1BhcmFtZXRlcnNQYhJPCg5E",
+            "bi5ERGJTdWJDb21wb25lbnRQYiJ0CiFHZXREYlN1YkNvbXBvbmVudERiRW52",
+            "RGF0YURlc2NzUGISTwoORGJTdWJDb21wb25lbnQYASABKAsyNy5PcGVuVGVz",
+            "dFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRERiU3ViQ29tcG9uZW50",
+            "UGIidQoiR2V0RGJTdWJDb21wb25lbnREYkZhdWx0TWVtb3JpZXNQYhJPCg5E",
             "YlN1YkNvbXBvbmVudBgBIAEoCzI3Lk9wZW5UZXN0U3lzdGVtLk90eERpYWdN",
-            "YW5hZ2VyLkNvbW1vbi5ERGJTdWJDb21wb25lbnRQYiJxCh5HZXREYlN1YkNv",
-            "bXBvbmVudERiT3V0UGFyYW1zUGISTwoORGJTdWJDb21wb25lbnQYASABKAsy",
-            "Ny5PcGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRERiU3Vi",
-            "Q29tcG9uZW50UGIiegonR2V0RGJTdWJDb21wb25lbnREYlJlc3BvbnNlUGFy",
-            "YW1ldGVyc1BiEk8KDkRiU3ViQ29tcG9uZW50GAEgASgLMjcuT3BlblRlc3RT",
-            "eXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlN1YkNvbXBvbmVudFBi",
-            "IncKJEdldERiU3ViQ29tcG9uZW50RGJUYWJsZVBhcmFtZXRlcnNQYhJPCg5E",
-            "YlN1YkNvbXBvbmVudBgBIAEoCzI3Lk9wZW5UZXN0U3lzdGVtLk90eERpYWdN",
-            "YW5hZ2VyLkNvbW1vbi5ERGJTdWJDb21wb25lbnRQYiJuChtHZXREYlN1YkNv",
-            "bXBvbmVudERiVGFibGVzUGISTwoORGJTdWJDb21wb25lbnQYASABKAsyNy5P",
-            "cGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRERiU3ViQ29t",
-            "cG9uZW50UGIibQogR2V0RGJUYWJsZVBhcmFtZXRlcktleUFzU3RyaW5nUGIS",
-            "SQoLRGJQYXJhbWV0ZXIYASABKAsyNC5PcGVuVGVzdFN5c3RlbS5PdHhEaWFn",
-            "TWFuYWdlci5Db21tb24uRERiUGFyYW1ldGVyUGIiZgoZR2V0RGJQYXJhbWV0",
-            "ZXJMZW5ndGhLZXlQYhJJCgtEYlBhcmFtZXRlchgBIAEoCzI0Lk9wZW5UZXN0",
-            "U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1vbi5ERGJQYXJhbWV0ZXJQYiJc",
-            "ChdHZXREYlRhYmxlRGJUYWJsZVJvd3NQYhJBCgdEYlRhYmxlGAEgASgLMjAu",
-            "T3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlRhYmxl",
-            "UGIihgEKL0dldERiVGFibGVEaWFnQ29tUHJpbWl0aXZlQnlDb25uZWN0b3JT",
-            "ZW1hbnRpY1BiEkEKB0RiVGFibGUYASABKAsyMC5PcGVuVGVzdFN5c3RlbS5P",
-            "dHhEaWFnTWFuYWdlci5Db21tb24uRERiVGFibGVQYhIQCghTZW1hbnRpYxgC",
-            "IAEoCSJiCh1HZXREYlRhYmxlRGlhZ0NvbVByaW1pdGl2ZXNQYhJBCgdEYlRh",
-            "YmxlGAEgASgLMjAuT3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29t",
-            "bW9uLkREYlRhYmxlUGIiVQoQR2V0RGJUYWJsZUtleXNQYhJBCgdEYlRhYmxl",
-            "GAEgASgLMjAuT3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9u",
-            "LkREYlRhYmxlUGIiYgodR2V0RGJUYWJsZVNwZWNpYWxEYXRhR3JvdXBzUGIS",
-            "QQoHRGJUYWJsZRgBIAEoCzIwLk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5h",
-            "Z2VyLkNvbW1vbi5ERGJUYWJsZVBiImoKHUdldERpYWdTZXJ2aWNlRGJEaWFn",
-            "U2VydmljZVBiEkkKC0RpYWdTZXJ2aWNlGAEgASgLMjQuT3BlblRlc3RTeXN0",
-            "ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREaWFnU2VydmljZVBiImgKH0dl",
-            "dFBhcmFtZXRlckRiRGlhZ1Ryb3VibGVDb2RlUGISRQoJUGFyYW1ldGVyGAEg",
-            "ASgLMjIuT3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkRQ",
-            "YXJhbWV0ZXJQYiJiChlHZXRQYXJhbWV0ZXJEYlBhcmFtZXRlclBiEkUKCVBh",
-            "cmFtZXRlchgBIAEoCzIyLk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2Vy",
-            "LkNvbW1vbi5EUGFyYW1ldGVyUGIiZAobR2V0UGFyYW1ldGVyRGVjaW1hbFBs",
-            "YWNlc1BiEkUKCVBhcmFtZXRlchgBIAEoCzIyLk9wZW5UZXN0U3lzdGVtLk90",
-            "eERpYWdNYW5hZ2VyLkNvbW1vbi5EUGFyYW1ldGVyUGIiagohR2V0UGFyYW1l",
-            "dGVyRGlzcGxheVVuaXRBc1N0cmluZ1BiEkUKCVBhcmFtZXRlchgBIAEoCzIy",
-            "Lk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1vbi5EUGFyYW1l",
-            "dGVyUGIiXAoTR2V0UGFyYW1ldGVyUmFkaXhQYhJFCglQYXJhbWV0ZXIYASAB",
-            "KAsyMi5PcGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRFBh",
-            "cmFtZXRlclBiIloKFUdldFJlcXVlc3REYlJlcXVlc3RQYhJBCgdSZXF1ZXN0",
-            "GAEgASgLMjAuT3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9u",
-            "LkRSZXF1ZXN0UGIiXgoXR2V0UmVzcG9uc2VEYlJlc3BvbnNlUGISQwoIUmVz",
-            "cG9uc2UYASABKAsyMS5PcGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5D",
-            "b21tb24uRFJlc3BvbnNlUGIibAobSXNEYkRpYWdTZXJ2aWNlUmVwZXRpdGl2",
-            "ZVBiEk0KDURiRGlhZ1NlcnZpY2UYASABKAsyNi5PcGVuVGVzdFN5c3RlbS5P",
-            "dHhEaWFnTWFuYWdlci5Db21tb24uRERiRGlhZ1NlcnZpY2VQYkIhqgIeVGVs",
-            "dGFUaXguT3R4RGlhZ01hbmFnZXIuQ29tbW9uYgZwcm90bzM="));
+            "YW5hZ2VyLkNvbW1vbi5ERGJTdWJDb21wb25lbnRQYiJwCh1HZXREYlN1YkNv",
+            "bXBvbmVudERiSW5QYXJhbXNQYhJPCg5EYlN1YkNvbXBvbmVudBgBIAEoCzI3",
+            "Lk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1vbi5ERGJTdWJD",
+            "b21wb25lbnRQYiJ6CidHZXREYlN1YkNvbXBvbmVudERiTWF0Y2hpbmdQYXJh",
+            "bWV0ZXJzUGISTwoORGJTdWJDb21wb25lbnQYASABKAsyNy5PcGVuVGVzdFN5",
+            "c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRERiU3ViQ29tcG9uZW50UGIi",
+            "cQoeR2V0RGJTdWJDb21wb25lbnREYk91dFBhcmFtc1BiEk8KDkRiU3ViQ29t",
+            "cG9uZW50GAEgASgLMjcuT3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIu",
+            "Q29tbW9uLkREYlN1YkNvbXBvbmVudFBiInoKJ0dldERiU3ViQ29tcG9uZW50",
+            "RGJSZXNwb25zZVBhcmFtZXRlcnNQYhJPCg5EYlN1YkNvbXBvbmVudBgBIAEo",
+            "CzI3Lk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1vbi5ERGJT",
+            "dWJDb21wb25lbnRQYiJ3CiRHZXREYlN1YkNvbXBvbmVudERiVGFibGVQYXJh",
+            "bWV0ZXJzUGISTwoORGJTdWJDb21wb25lbnQYASABKAsyNy5PcGVuVGVzdFN5",
+            "c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRERiU3ViQ29tcG9uZW50UGIi",
+            "bgobR2V0RGJTdWJDb21wb25lbnREYlRhYmxlc1BiEk8KDkRiU3ViQ29tcG9u",
+            "ZW50GAEgASgLMjcuT3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29t",
+            "bW9uLkREYlN1YkNvbXBvbmVudFBiIm0KIEdldERiVGFibGVQYXJhbWV0ZXJL",
+            "ZXlBc1N0cmluZ1BiEkkKC0RiUGFyYW1ldGVyGAEgASgLMjQuT3BlblRlc3RT",
+            "eXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlBhcmFtZXRlclBiImYK",
+            "GUdldERiUGFyYW1ldGVyTGVuZ3RoS2V5UGISSQoLRGJQYXJhbWV0ZXIYASAB",
+            "KAsyNC5PcGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRERi",
+            "UGFyYW1ldGVyUGIiXAoXR2V0RGJUYWJsZURiVGFibGVSb3dzUGISQQoHRGJU",
+            "YWJsZRgBIAEoCzIwLk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNv",
+            "bW1vbi5ERGJUYWJsZVBiIoYBCi9HZXREYlRhYmxlRGlhZ0NvbVByaW1pdGl2",
+            "ZUJ5Q29ubmVjdG9yU2VtYW50aWNQYhJBCgdEYlRhYmxlGAEgASgLMjAuT3Bl",
+            "blRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYlRhYmxlUGIS",
+            "EAoIU2VtYW50aWMYAiABKAkiYgodR2V0RGJUYWJsZURpYWdDb21QcmltaXRp",
+            "dmVzUGISQQoHRGJUYWJsZRgBIAEoCzIwLk9wZW5UZXN0U3lzdGVtLk90eERp",
+            "YWdNYW5hZ2VyLkNvbW1vbi5ERGJUYWJsZVBiIlUKEEdldERiVGFibGVLZXlz",
+            "UGISQQoHRGJUYWJsZRgBIAEoCzIwLk9wZW5UZXN0U3lzdGVtLk90eERpYWdN",
+            "YW5hZ2VyLkNvbW1vbi5ERGJUYWJsZVBiImIKHUdldERiVGFibGVTcGVjaWFs",
+            "RGF0YUdyb3Vwc1BiEkEKB0RiVGFibGUYASABKAsyMC5PcGVuVGVzdFN5c3Rl",
+            "bS5PdHhEaWFnTWFuYWdlci5Db21tb24uRERiVGFibGVQYiJqCh1HZXREaWFn",
+            "U2VydmljZURiRGlhZ1NlcnZpY2VQYhJJCgtEaWFnU2VydmljZRgBIAEoCzI0",
+            "Lk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5hZ2VyLkNvbW1vbi5ERGlhZ1Nl",
+            "cnZpY2VQYiJoCh9HZXRQYXJhbWV0ZXJEYkRpYWdUcm91YmxlQ29kZVBiEkUK",
+            "CVBhcmFtZXRlchgBIAEoCzIyLk9wZW5UZXN0U3lzdGVtLk90eERpYWdNYW5h",
+            "Z2VyLkNvbW1vbi5EUGFyYW1ldGVyUGIiYgoZR2V0UGFyYW1ldGVyRGJQYXJh",
+            "bWV0ZXJQYhJFCglQYXJhbWV0ZXIYASABKAsyMi5PcGVuVGVzdFN5c3RlbS5P",
+            "dHhEaWFnTWFuYWdlci5Db21tb24uRFBhcmFtZXRlclBiImQKG0dldFBhcmFt",
+            "ZXRlckRlY2ltYWxQbGFjZXNQYhJFCglQYXJhbWV0ZXIYASABKAsyMi5PcGVu",
+            "VGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5Db21tb24uRFBhcmFtZXRlclBi",
+            "ImoKIUdldFBhcmFtZXRlckRpc3BsYXlVbml0QXNTdHJpbmdQYhJFCglQYXJh",
+            "bWV0ZXIYASABKAsyMi5PcGVuVGVzdFN5c3RlbS5PdHhEaWFnTWFuYWdlci5D",
+            "b21tb24uRFBhcmFtZXRlclBiIlwKE0dldFBhcmFtZXRlclJhZGl4UGISRQoJ",
+            "UGFyYW1ldGVyGAEgASgLMjIuT3BlblRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFn",
+            "ZXIuQ29tbW9uLkRQYXJhbWV0ZXJQYiJaChVHZXRSZXF1ZXN0RGJSZXF1ZXN0",
+            "UGISQQoHUmVxdWVzdBgBIAEoCzIwLk9wZW5UZXN0U3lzdGVtLk90eERpYWdN",
+            "YW5hZ2VyLkNvbW1vbi5EUmVxdWVzdFBiIl4KF0dldFJlc3BvbnNlRGJSZXNw",
+            "b25zZVBiEkMKCFJlc3BvbnNlGAEgASgLMjEuT3BlblRlc3RTeXN0ZW0uT3R4",
+            "RGlhZ01hbmFnZXIuQ29tbW9uLkRSZXNwb25zZVBiImwKG0lzRGJEaWFnU2Vy",
+            "dmljZVJlcGV0aXRpdmVQYhJNCg1EYkRpYWdTZXJ2aWNlGAEgASgLMjYuT3Bl",
+            "blRlc3RTeXN0ZW0uT3R4RGlhZ01hbmFnZXIuQ29tbW9uLkREYkRpYWdTZXJ2",
+            "aWNlUGJCIaoCHlRlbHRhVGl4Lk90eERpYWdNYW5hZ2VyLkNvbW1vbmIGcHJv",
+            "dG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::TeltaTix.OtxDiagManager.Common.DiagComDataModelsPbReflection.Descriptor, global::TeltaTix.OtxDiagManager.Common.DiagDataBrowsingPlusDataModelsPbReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
@@ -230,7 +231,7 @@ namespace TeltaTix.OtxDiagManager.Common {
             new pbr::GeneratedClrTypeInfo(typeof(global::TeltaTix.OtxDiagManager.Common.GetDbParametersPb), global::TeltaTix.OtxDiagManager.Common.GetDbParametersPb.Parser, new[]{ "DbParameter" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TeltaTix.OtxDiagManager.Common.GetDbParameterKeysAsStringPb), global::TeltaTix.OtxDiagManager.Common.GetDbParameterKeysAsStringPb.Parser, new[]{ "DbParameter" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TeltaTix.OtxDiagManager.Common.GetDbParameterSpecialDataGroupsPb), global::TeltaTix.OtxDiagManager.Common.GetDbParameterSpecialDataGroupsPb.Parser, new[]{ "DbParameter" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TeltaTix.OtxDiagManager.Common.GetDbParameterStructureByKeyPb), global::TeltaTix.OtxDiagManager.Common.GetDbParameterStructureByKeyPb.Parser, new[]{ "DbParameter" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TeltaTix.OtxDiagManager.Common.GetDbParameterStructureByKeyPb), global::TeltaTix.OtxDiagManager.Common.GetDbParameterStructureByKeyPb.Parser, new[]{ "DbParameter", "Key" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TeltaTix.OtxDiagManager.Common.GetDbParameterTablePb), global::TeltaTix.OtxDiagManager.Common.GetDbParameterTablePb.Parser, new[]{ "DbParameter" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TeltaTix.OtxDiagManager.Common.GetDbParameterTableKeyPb), global::TeltaTix.OtxDiagManager.Common.GetDbParameterTableKeyPb.Parser, new[]{ "DbParameter" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TeltaTix.OtxDiagManager.Common.GetDbParameterTableKeyParamPb), global::TeltaTix.OtxDiagManager.Common.GetDbParameterTableKeyParamPb.Parser, new[]{ "DbParameter" }, null, null, null),
@@ -2375,6 +2376,7 @@ namespace TeltaTix.OtxDiagManager.Common {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public GetDbParameterStructureByKeyPb(GetDbParameterStructureByKeyPb other) : this() {
       dbParameter_ = other.dbParameter_ != null ? other.dbParameter_.Clone() : null;
+      key_ = other.key_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -2394,6 +2396,17 @@ namespace TeltaTix.OtxDiagManager.Common {
       }
     }
 
+    /// <summary>Field number for the "Key" field.</summary>
+    public const int KeyFieldNumber = 2;
+    private string key_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Key {
+      get { return key_; }
+      set {
+        key_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
       return Equals(other as GetDbParameterStructureByKeyPb);
@@ -2408,6 +2421,7 @@ namespace TeltaTix.OtxDiagManager.Common {
         return true;
       }
       if (!object.Equals(DbParameter, other.DbParameter)) return false;
+      if (Key != other.Key) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -2415,6 +2429,7 @@ namespace TeltaTix.OtxDiagManager.Common {
     public override int GetHashCode() {
       int hash = 1;
       if (dbParameter_ != null) hash ^= DbParameter.GetHashCode();
+      if (Key.Length != 0) hash ^= Key.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -2432,6 +2447,10 @@ namespace TeltaTix.OtxDiagManager.Common {
         output.WriteRawTag(10);
         output.WriteMessage(DbParameter);
       }
+      if (Key.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Key);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -2442,6 +2461,9 @@ namespace TeltaTix.OtxDiagManager.Common {
       int size = 0;
       if (dbParameter_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(DbParameter);
+      }
+      if (Key.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Key);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -2460,6 +2482,9 @@ namespace TeltaTix.OtxDiagManager.Common {
         }
         DbParameter.MergeFrom(other.DbParameter);
       }
+      if (other.Key.Length != 0) {
+        Key = other.Key;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -2476,6 +2501,10 @@ namespace TeltaTix.OtxDiagManager.Common {
               dbParameter_ = new global::TeltaTix.OtxDiagManager.Common.DDbParameterPb();
             }
             input.ReadMessage(dbParameter_);
+            break;
+          }
+          case 18: {
+            Key = input.ReadString();
             break;
           }
         }

@@ -1896,6 +1896,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
 
                 GetDbParameterStructureByKeyPb parameter = new GetDbParameterStructureByKeyPb();
                 parameter.DbParameter = Api2PbTypeConverter.DbParameterConverter(dbParameter);
+                parameter.Key = key;
 
                 Command cmd = Helper.CreateCommand(parameter, CommandTypesPb.GetDbParameterStructureByKey);
 

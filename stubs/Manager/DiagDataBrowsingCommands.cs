@@ -141,9 +141,12 @@ namespace TeltaTix.OtxDiagManager.StandIn
                 var name = Parameter(r.DbParameter).ShortName;
                 return Value(ParameterPb(Parameter(Find(AllTables().Select(t => t.Table), t => t.Structure == name, $"table that '{name}' follows").Key)));
             });
-            // The request carries no key (GetDbParameterStructureByKeyPb has no field for it): the structures of all keys.
-            Serve(CommandTypesPb.GetDbParameterStructureByKey, GetDbParameterStructureByKeyPb.Parser,
-                r => Parameters(KeyedTable(Parameter(r.DbParameter)).Table.Rows.Values.SelectMany(row => row.Children)));
+            Serve(CommandTypesPb.GetDbParameterStructureByKey, GetDbParameterStructureByKeyPb.Parser, r =>
+            {
+                var table = KeyedTable(Parameter(r.DbParameter)).Table;
+                return Parameters(table.Rows.TryGetValue(r.Key, out var row) ? row.Children
+                    : throw new ManagerException(ExceptionTypesPb.UnknownTargetException, $"The key '{r.Key}' of {table.ShortName} is unknown."));
+            });
             Serve(CommandTypesPb.GetDbTableParameterKeyAsString, GetDbTableParameterKeyAsStringPb.Parser, r =>
             {
                 var name = Parameter(r.DbParameter).ShortName;
