@@ -157,6 +157,7 @@ namespace TeltaTix.OtxDiagManager.Tests
 
             var data = Pb2ApiTypeConverter.DbConfigurationDataConverter(new DDbConfigurationDataPb { ShortName = "Cfg", ObjectType = 12, DbComChannel = new DDbComChannelPb { Identifier = "ECU_A" } });
             Assert.Equal(12, Api2PbTypeConverter.DbConfigurationDataConverter(data).ObjectType);
+            Assert.Null(Pb2ApiTypeConverter.DbConfigurationDataConverter(new DDbConfigurationDataPb { ShortName = "Cfg" }).DbComChannel);
         }
 
         [Fact]

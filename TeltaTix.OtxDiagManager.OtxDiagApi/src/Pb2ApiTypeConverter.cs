@@ -377,7 +377,7 @@ namespace TeltaTix.OtxDiagManager.OtxDiagApi
                 ShortName = dbConfigurationDataPb.ShortName,
                 UniqueObjectIdentifier = dbConfigurationDataPb.UniqueObjectIdentifier,
                 ObjectType = dbConfigurationDataPb.ObjectType,
-                DbComChannel = DbComChannelConverter(dbConfigurationDataPb.DbComChannel)
+                DbComChannel = dbConfigurationDataPb.DbComChannel != null ? DbComChannelConverter(dbConfigurationDataPb.DbComChannel) : null
             };
         }
 
