@@ -52,6 +52,23 @@ namespace TeltaTix.OtxDiagManager.Tests
         }
 
         [Fact]
+        public void PortZeroTakesTheManagersDefaultPort()
+        {
+            var manager = new TeltaTix.OtxDiagManager.StandIn.StandInManager(8888);
+            manager.Start();
+            try
+            {
+                var client = ClientFactory.CreateSocketClient();
+                Assert.NotNull(client);
+                client.Stop();
+            }
+            finally
+            {
+                manager.Stop();
+            }
+        }
+
+        [Fact]
         public void SetLicenseKeyIsRefusedWithoutThrowing()
         {
             var client = ClientFactory.CreateSocketClient(fixture.Port);

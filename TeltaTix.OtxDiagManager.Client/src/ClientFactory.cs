@@ -24,6 +24,8 @@ namespace TeltaTix.OtxDiagManager.Client
     public static class ClientFactory
     {
         private const string IpAddress = "127.0.0.1";
+        /// <summary>The port a Manager listens on unless it is set otherwise.</summary>
+        private const UInt16 DefaultPort = 8888;
         private static EmotiveLog tracer = EmotiveLogManager.GetTracer(typeof(ClientFactory));
 
         /// <summary>
@@ -40,7 +42,7 @@ namespace TeltaTix.OtxDiagManager.Client
             {
                 // The SocketClient constructor throws when the requester cannot connect. The catch
                 // below logs that and leaves client null.
-                client = new SocketClient(IpAddress, port);
+                client = new SocketClient(IpAddress, port == 0 ? DefaultPort : port);
             }
             catch (Exception ex)
             {
