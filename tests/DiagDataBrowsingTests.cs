@@ -61,6 +61,7 @@ namespace TeltaTix.OtxDiagManager.Tests
             Assert.Equal(new[] { "SID_PR", "DataIdentifier", "DataRecord" }, plus.GetDbResponseDbParameters(positive).Select(plus.GetDbObjectShortName));
 
             var sensor = plus.GetDbComChannelDbSubComponents(dbChannel).Single();
+            Assert.Equal("TAB_DataIdentifiers", plus.GetDbObjectShortName(plus.GetDbSubComponentDbTables(sensor).Single()));
             Assert.Equal("256", plus.GetDbMatchingParameterExpectedValueAsString(plus.GetDbSubComponentDbMatchingParameters(sensor).Single().Single()));
             var memory = plus.GetDbSubComponentDbFaultMemories(sensor).Single();
             var code = plus.GetDbFaultMemoryDiagTroubleCodeByTroubleCode(memory, 0x0335);
